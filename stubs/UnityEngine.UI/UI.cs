@@ -1,0 +1,26 @@
+// Plain stand-in for Unity's UI components (not Unity's code): Text, Image, Button and ScrollRect
+// hold what the scripts set; nothing is drawn.
+namespace UnityEngine.UI
+{
+    public class Text : Behaviour
+    {
+        public string text = string.Empty;
+        public Color color = Color.white;
+    }
+
+    public class Image : Behaviour
+    {
+        public Sprite sprite;
+        public Color color = Color.white;
+
+        public RectTransform rectTransform { get { return (RectTransform)transform; } }
+    }
+
+    public class Button : Behaviour
+    {
+    }
+
+    public class ScrollRect : Behaviour
+    {
+    }
+}

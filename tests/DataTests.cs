@@ -1,0 +1,97 @@
+using System.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>J1 (language switch) and J2 (data look-ups). The tables are static, so the tests run one at a time.</summary>
+public class DataTests
+{
+    [Fact]
+    public void LanguageSwitchChangesEveryTable()
+    {
+        NameDataSet.setEng();
+        Assert.Equal(NameDataE.TITLE, NameData.TITLE);
+        Assert.Equal("Moon sector 1", StageData.getStatgeData(0)[2]);
+        Assert.Equal("Moon", StageData.getAreaData(0)[1]);
+        Assert.Equal("Space workboat", PlayerData.getPlayerData(0)[2]);
+        Assert.Equal("16cm cannon", WeaponData.getWeaponDataMain(0)[2]);
+        Assert.Equal(ChipData.chip_data_eng[0][0], ChipData.getChipData(0)[3]);
+        Assert.Equal("Gladiator Gaius", EnemyData.getEnemyData(1)[2]);
+        Assert.Equal(NameDataE.SHIP_TYPE[1], PlayerData.getShipTypeData(1)[3]);
+
+        NameDataSet.setChn();
+        Assert.Equal(NameDataC.TITLE, NameData.TITLE);
+        Assert.Equal("月球", StageData.getAreaData(0)[1]);
+        Assert.Equal("宇宙作业艇", PlayerData.getPlayerData(0)[2]);
+        Assert.Equal("8毫米机枪", WeaponData.getWeaponDataBarrage(0)[2]);
+        Assert.Equal("角斗士盖乌斯", EnemyData.getEnemyData(1)[2]);
+
+        NameDataSet.setJap();
+        Assert.Equal(NameDataJ.TITLE, NameData.TITLE);
+        Assert.Equal("月 第1宙域", StageData.getStatgeData(0)[2]);
+        Assert.Equal("8cm副砲", WeaponData.getWeaponDataSub(0)[2]);
+        Assert.Equal(ChipData.chip_data_jpn[0][0], ChipData.getChipData(0)[3]);
+        Assert.Equal("闘技士ガイウス", EnemyData.getEnemyData(1)[2]);
+    }
+
+    [Fact]
+    public void LookUpsReturnTheRowOrAllNulls()
+    {
+        Assert.Equal("78", PlayerData.getPlayerData(78)[0]);
+        Assert.Equal(99, PlayerData.getPlayerData(151).Length);
+        Assert.Equal("9", StageData.getAreaData(int.Parse(StageData.getStatgeData(9)[1]))[0]);
+        Assert.Equal("3", WeaponData.getWeaponDataMain(3)[0]);
+        Assert.Equal("1", GeneratorData.getGeneratorData(1)[0]);
+        Assert.Equal("0", JobClassData.getJobData(0)[0]);
+        Assert.All(new[] { PlayerData.getPlayerData(999), StageData.getStatgeData(999), StageData.getAreaData(999), WeaponData.getWeaponDataMain(999),
+            WeaponData.getWeaponDataSub(999), WeaponData.getWeaponDataBarrage(999), EnemyData.getEnemyData(999), ChipData.getChipData(999), PlayerData.getShipTypeData(99) },
+            row => Assert.All(row, Assert.Null));
+    }
+
+    [Fact]
+    public void PlayerRowsSitAtTheirOwnIdAsTheFactoryReadsThem()
+    {
+        for (int i = 0; i < PlayerData.player_data.Length; i++)
+        {
+            Assert.Equal(i.ToString(), PlayerData.player_data[i][0]);
+        }
+        for (int i = 0; i < StageData.area_data.Length; i++)
+        {
+            Assert.Equal(i.ToString(), StageData.area_data[i][0]);
+        }
+    }
+
+    [Fact]
+    public void SortListKeepsEachWeaponTypeTogether()
+    {
+        for (int slot = 0; slot < 3; slot++)
+        {
+            int[] types = WeaponData.getWeaponDataSortList(slot).Select(r => int.Parse(r[14])).ToArray();
+            Assert.Equal(types.OrderBy(t => t), types);
+            Assert.Equal(types.Distinct().Count(), types.Select((t, i) => i == 0 || types[i - 1] != t ? 1 : 0).Sum());
+        }
+    }
+
+    [Fact]
+    public void EmptySlotHasTypeNoneAndFilledSlotItsOwnType()
+    {
+        Assert.Equal(0, WeaponData.getWeaponDataMainType(-1));
+        Assert.Equal(0, WeaponData.getWeaponDataSubType(-1));
+        Assert.Equal(0, WeaponData.getWeaponDataBarrageType(-1));
+        Assert.Equal(12, WeaponData.getWeaponDataMainType(4));
+        Assert.Equal(3, WeaponData.getWeaponDataSubType(1));
+    }
+
+    [Fact]
+    public void EveryFleetRuleAndAnArenaStageHaveAnArea()
+    {
+        var rules = StageData.area_data.Select(r => int.Parse(r[17])).ToList();
+        for (int rule = -1; rule <= 17; rule++)
+        {
+            Assert.Contains(rule, rules);
+        }
+        Assert.Contains(StageData.area_data, r => r[15] == "5");
+        Assert.True(BattleRankDataScript.getRankEnemy(1, null, false)[0] >= 0);
+        Assert.True(BattleRankDataScript.getRankEnemy(99, null, false)[0] < 0);
+    }
+}
