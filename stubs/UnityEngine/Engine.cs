@@ -27,10 +27,14 @@ namespace UnityEngine
             get { return objects.Where(o => o.transform.parent == null).ToArray(); }
         }
 
-        /// <summary>Forgets every object, for a fresh start (tests).</summary>
+        /// <summary>Forgets every object and what PlayerPrefs read, for a fresh start (tests).</summary>
         public static void Reset()
         {
-            objects.Clear();
+            PlayerPrefs.Reload();
+            foreach (GameObject go in objects.ToArray())
+            {
+                MarkDestroyed(go);
+            }
             pendingDestroy.Clear();
             pendingScene = null;
             sceneName = string.Empty;

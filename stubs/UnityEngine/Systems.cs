@@ -143,4 +143,6 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine.Events
 {
+    /// <summary>Only so that the namespace exists: MovieAdManager imports it and uses nothing in it.</summary>
+    public delegate void UnityAction();
 }
