@@ -16,6 +16,8 @@ public static class Scenes
         Engine.scenes["Map2"] = Map2;
         Engine.scenes["GameWarp"] = GameWarp;
         Engine.scenes["Help"] = Help;
+        Engine.scenes["Factory"] = Factory;
+        Engine.scenes["Dock"] = Dock;
     }
 
     /// <summary>The game's first scene: the objects that live across scenes.</summary>
@@ -156,5 +158,87 @@ public static class Scenes
         Labels(Node(help, "HelpPanel"), "HelpTitle", "HelpText", "HelpNum");
         help.AddComponent<HelpScript>();
         Show(help);
+    }
+
+    /// <summary>
+    /// What the scene keeps out of sight: the list row prefab (images, Text1 to Text8, Key, a
+    /// Button with its Text, and the row handler) and the ship and shot holding the images.
+    /// </summary>
+    static RectTransform Row(GameObject prefabs, Type handler)
+    {
+        GameObject row = Node(prefabs, "Item", handler);
+        Node(row, "Image1", typeof(Image));
+        Node(row, "Image2", typeof(Image));
+        Labels(row, "Text1", "Text2", "Text3", "Text4", "Text5", "Text6", "Text7", "Text8", "Key");
+        Node(Node(row, "Button", typeof(Button), typeof(Image)), "Text", typeof(Text));
+        return (RectTransform)row.transform;
+    }
+
+    static GameObject Prefabs(out PlayerShip ship, out Shot1 shot)
+    {
+        GameObject prefabs = new GameObject("Prefabs");
+        prefabs.SetActive(false);
+        ship = Node(prefabs, "PlayerShip").AddComponent<PlayerShip>();
+        ship.PlayerSpriteArray = Blanks<Sprite>("ship", 26);
+        ship.geneImage = new Sprite { name = "gene" };
+        shot = Node(prefabs, "Shot1").AddComponent<Shot1>();
+        shot.ShotSpriteArray = Blanks<Sprite>("shot", 16);
+        return prefabs;
+    }
+
+    static void Factory()
+    {
+        GameObject prefabs = Prefabs(out PlayerShip ship, out Shot1 shot);
+        GameObject factory = Canvas("Factory");
+        Labels(factory, "EarthFTitle");
+        foreach (string button in new[] { "ShipButton", "MainButton", "SubButton", "BarrageButton", "GeneButton", "BreakMainButton", "BreakSubButton", "BreakBarrageButton" })
+        {
+            LabelledButton(factory, button);
+        }
+        GameObject line = Node(factory, "CommentLine");
+        Labels(line, "Comment");
+        Buttons(line, "NextComment");
+        GameObject info = Node(factory, "infoPanel", typeof(Image));
+        ScrollControllerFactory list = Node(Node(Node(info, "Scroll View", typeof(ScrollRect)), "Viewport"), "Content").AddComponent<ScrollControllerFactory>();
+        SetPrefab(list, Row(prefabs, typeof(ScrollControllerFactory2)));
+        list.player_info = ship;
+        list.weapon_info = shot;
+        list.factory_images = Blanks<Sprite>("factory", 2);
+        Labels(info, "goldText", "resourceText", "dustText");
+        LabelledButton(info, "BaiButton");
+        factory.AddComponent<EarthFactryScript>();
+        Show(factory);
+    }
+
+    static void Dock()
+    {
+        GameObject prefabs = Prefabs(out PlayerShip ship, out Shot1 shot);
+        GameObject dock = Canvas("Dock");
+        Labels(dock, "MainText", "SubText", "BarrageText", "GeneText");
+        GameObject weaponPanel = Node(dock, "WeaponPanel", typeof(Image));
+        ScrollControllerEW weapons = Node(weaponPanel, "WeaponList").AddComponent<ScrollControllerEW>();
+        SetPrefab(weapons, Row(prefabs, typeof(ScrollControllerEW2)));
+        weapons.weapon_info = shot;
+        ScrollControllerFW filter = Node(weaponPanel, "FilterList").AddComponent<ScrollControllerFW>();
+        SetPrefab(filter, Row(prefabs, typeof(ScrollControllerFW2)));
+        filter.weapon_info = shot;
+        GameObject genePanel = Node(dock, "GenePanel", typeof(Image));
+        ScrollControllerGene genes = Node(genePanel, "GeneList").AddComponent<ScrollControllerGene>();
+        SetPrefab(genes, Row(prefabs, typeof(ScrollControllerGene2)));
+        genes.player_info = ship;
+        EquipScript equip = dock.AddComponent<EquipScript>();
+        equip.weaponPanel = weaponPanel;
+        equip.weaponList = weapons;
+        equip.filterList = filter;
+        EquipGene gene = dock.AddComponent<EquipGene>();
+        gene.genePanel = genePanel;
+        gene.geneList = genes;
+        Show(dock);
+    }
+
+    /// <summary>The private [SerializeField] prefab, as the scene file fills it.</summary>
+    static void SetPrefab(Component list, RectTransform prefab)
+    {
+        list.GetType().GetField("prefab", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(list, prefab);
     }
 }

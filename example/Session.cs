@@ -12,7 +12,7 @@ using UnityEngine.UI;
 /// <summary>
 /// One run of the game: the commands a person types, and what each one changed. An object is named
 /// by its path ("GameWarp/GameSWName") or the end of it ("GameSWName"); siblings of one name are
-/// told apart by their place, "Content/Item[2]".
+/// told apart by their place, "Content/Item[2]" (a list's rows are all named Item).
 /// </summary>
 public class Session
 {
@@ -132,11 +132,13 @@ public class Session
         throw new ArgumentException(target.name + " has no method " + method);
     }
 
+    /// <summary>Spaces in names ("Scroll View") may be left out, as a command is split at spaces.</summary>
     public static GameObject Find(string path)
     {
         foreach (var pair in Walk())
         {
-            if (pair.Key == path || pair.Key.EndsWith("/" + path))
+            string key = pair.Key.Replace(" ", string.Empty);
+            if (key == path || key.EndsWith("/" + path))
             {
                 return pair.Value;
             }
@@ -168,7 +170,7 @@ public class Session
         }
     }
 
-    /// <summary>The texts showing, where the battle's objects stand, the music and the numbers of DataObjectScript.</summary>
+    /// <summary>The texts showing (an empty one shows nothing), where the battle's objects stand, the music and the numbers of DataObjectScript.</summary>
     public static Dictionary<string, string> Snapshot()
     {
         var now = new Dictionary<string, string>();
@@ -176,7 +178,7 @@ public class Session
         foreach (var pair in Walk())
         {
             Text text = pair.Value.GetComponent<Text>();
-            if (text != null && text.enabled)
+            if (text != null && text.enabled && text.text.Length > 0)
             {
                 now[pair.Key] = text.text.Replace("\n", "\\n") + (text.color.Equals(Color.white) ? string.Empty : text.color.Equals(Color.red) ? " (red)" : " " + text.color);
             }

@@ -115,10 +115,10 @@ public class ScreenTests
     {
         Open(stage, breaks);
         Assert.False(Play.Shown().ContainsKey(W + "GameSWButton"));
-        Assert.NotEqual("", Play.Text(W + "GameSWErrorText"));
+        Assert.NotNull(Play.Text(W + "GameSWErrorText"));
         Open(stage, keeps);
         Assert.True(Play.Shown().ContainsKey(W + "GameSWButton"));
-        Assert.Equal("", Play.Text(W + "GameSWErrorText"));
+        Assert.Null(Play.Text(W + "GameSWErrorText"));
     }
 
     static void Open(string stage, string save)

@@ -136,9 +136,10 @@ namespace UnityEngine
             {
                 return found;
             }
+            // Children switched off themselves are skipped; an inactive parent panel is not looked at.
             foreach (Transform child in transform.children)
             {
-                if (child.gameObject.activeInHierarchy)
+                if (child.gameObject.activeSelf)
                 {
                     found = child.gameObject.GetComponentInChildren<T>();
                     if (found != null)
