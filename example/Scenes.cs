@@ -18,6 +18,7 @@ public static class Scenes
         Engine.scenes["Help"] = Help;
         Engine.scenes["Factory"] = Factory;
         Engine.scenes["Dock"] = Dock;
+        Engine.scenes["Space"] = Space;
     }
 
     /// <summary>The game's first scene: the objects that live across scenes.</summary>
@@ -240,5 +241,64 @@ public static class Scenes
     static void SetPrefab(Component list, RectTransform prefab)
     {
         list.GetType().GetField("prefab", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(list, prefab);
+    }
+
+    /// <summary>A battle object: a sprite at a place, with its scripts.</summary>
+    static GameObject Body(GameObject parent, string name, float x, float y, params Type[] components)
+    {
+        GameObject go = Node(parent, name, typeof(SpriteRenderer));
+        go.transform.position = new Vector3(x, y, 0);
+        foreach (Type t in components)
+        {
+            go.AddComponent(t);
+        }
+        return go;
+    }
+
+    /// <summary>
+    /// The battle field: cameras, the command area markers, the aim, three background layers, a
+    /// background item, a bar, an item box, the player's ship, a human and the object pool. The
+    /// battle logic that drives them is not in this code base; typed commands play its part.
+    /// </summary>
+    static void Space()
+    {
+        GameObject field = new GameObject("Space");
+        field.SetActive(false);
+        GameObject main = Node(field, "Main Camera", typeof(Camera), typeof(Rigidbody2D), typeof(MouseDrag2));
+        main.tag = "MainCamera";
+        main.transform.position = new Vector3(0, 0, -10);
+        main.GetComponent<Camera>().orthographicSize = 6;
+        main.GetComponent<Rigidbody2D>().drag = 20;
+        GameObject command = Node(field, "Command Camera", typeof(Camera), typeof(Rigidbody2D), typeof(MouseDrag), typeof(BattleCommandCameraScript));
+        command.transform.position = new Vector3(0, 0, -10);
+        command.GetComponent<Camera>().orthographicSize = 6;
+        command.GetComponent<Rigidbody2D>().drag = 20;
+        GameObject ui = new GameObject("Canvas", typeof(Canvas));
+        ui.transform.SetParent(field.transform, false);
+        GameSceneScript scene = Node(ui, "GameScene").AddComponent<GameSceneScript>();
+        scene.commandLine = Node(ui, "CommandLine");
+        scene.commandLine.transform.position = new Vector3(0, 100, 0);
+        scene.commandLineCeil = Node(ui, "CommandLineCeil");
+        scene.commandLineCeil.transform.position = new Vector3(0, 900, 0);
+        Body(field, "Aim", 0, 0, typeof(Aim));
+        Body(field, "Background", 0, 0, typeof(Background));
+        Body(field, "Background1", 0, 0, typeof(Background1));
+        Body(field, "Background2", 0, 0, typeof(Background2));
+        GameObject item = Body(field, "BackItem", 10, 0, typeof(Rigidbody2D), typeof(BackgroundItemScript));
+        item.GetComponent<Rigidbody2D>().mass = 0.02f;
+        item.GetComponent<BackgroundItemScript>().BackItemSpriteArray = Blanks<Sprite>("backitem", 3);
+        Bar bar = Body(field, "Bar", 0, 5, typeof(Bar)).GetComponent<Bar>();
+        bar.BarSpriteArray = Blanks<Sprite>("bar", 2);
+        bar.point = 30;
+        bar.max_point = 120;
+        bar.displayTime = 2;
+        Body(field, "ItemBox", 8, 3, typeof(Rigidbody2D), typeof(ItemBoxScript)).GetComponent<ItemBoxScript>().ItemSpriteArray = Blanks<Sprite>("item", 3);
+        GameObject ship = Body(field, "PlayerShip", 2, 0, typeof(PlayerShip), typeof(GeneralFullCotroller));
+        ship.GetComponent<GeneralFullCotroller>().canvas = ui.GetComponent<Canvas>();
+        GameObject human = Node(ui, "Human", typeof(Image), typeof(Rigidbody2D), typeof(HumansScript));
+        human.transform.position = new Vector3(400, 200, 0);
+        human.GetComponent<HumansScript>().HumanSpriteArray = Blanks<Sprite>("human", 5);
+        Node(field, "IcospherePool", typeof(IcosphereObjectPool));
+        field.SetActive(true);
     }
 }

@@ -55,6 +55,9 @@ public class Session
                 case "row":
                     Press(Find(words[1]).transform.GetChild(int.Parse(words[2])).gameObject, words[3], words.Length > 4 ? words[4] : null);
                     break;
+                case "set":
+                    Set(Find(words[1]), words[2], words[3]);
+                    break;
                 case "frames":
                     for (int i = 0; i < int.Parse(words[1]); i++)
                     {
@@ -82,7 +85,7 @@ public class Session
                     }
                     return log.ToString();
                 default:
-                    log.AppendLine("commands: open SCENE | press OBJECT METHOD [ARG] | row LIST INDEX METHOD [ARG] | frames N | pointer X Y | down | up | close | print | quit");
+                    log.AppendLine("commands: open SCENE | press OBJECT METHOD [ARG] | row LIST INDEX METHOD [ARG] | set OBJECT FIELD VALUE | frames N | pointer X Y | down | up | close | print | quit");
                     return log.ToString();
             }
             Engine.Flush();
@@ -132,9 +135,25 @@ public class Session
         throw new ArgumentException(target.name + " has no method " + method);
     }
 
+    /// <summary>Sets a public field, as the battle logic (not in this code base) would.</summary>
+    static void Set(GameObject target, string field, string value)
+    {
+        foreach (Component c in target.GetComponents<Component>())
+        {
+            FieldInfo f = c.GetType().GetField(field);
+            if (f != null)
+            {
+                f.SetValue(c, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
+                return;
+            }
+        }
+        throw new ArgumentException(target.name + " has no field " + field);
+    }
+
     /// <summary>Spaces in names ("Scroll View") may be left out, as a command is split at spaces.</summary>
     public static GameObject Find(string path)
     {
+        path = path.Replace(" ", string.Empty);
         foreach (var pair in Walk())
         {
             string key = pair.Key.Replace(" ", string.Empty);

@@ -21,7 +21,7 @@ public class MouseDrag : MonoBehaviour
     Camera main_camera;
 
     STEP step = STEP.NONE;
-    STEP stepNext = STEP.NONE;
+    STEP stepNext = STEP.IDLE;
     Vector3 prevMousePos;
 
 

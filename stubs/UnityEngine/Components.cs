@@ -20,7 +20,22 @@ namespace UnityEngine
     {
         public float orthographicSize = 5f;
 
-        public static Camera main { get { return FindObjectOfType<Camera>(); } }
+        /// <summary>The first camera whose object is tagged MainCamera.</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject go in Engine.objects)
+                {
+                    Camera c = go.GetComponent<Camera>();
+                    if (c != null && go.tag == "MainCamera" && go.activeInHierarchy)
+                    {
+                        return c;
+                    }
+                }
+                return null;
+            }
+        }
 
         /// <summary>Orthographic: the screen's height spans twice orthographicSize.</summary>
         public Vector3 ScreenToWorldPoint(Vector3 screen)
@@ -35,6 +50,8 @@ namespace UnityEngine
     {
         public Vector2 velocity;
         public float mass = 1f;
+        /// <summary>Slows the velocity each frame by 1 / (1 + drag * deltaTime).</summary>
+        public float drag;
 
         /// <summary>A force over one frame: the velocity changes by force / mass * deltaTime.</summary>
         public void AddForce(Vector2 force)
@@ -44,6 +61,7 @@ namespace UnityEngine
 
         internal void Step(float dt)
         {
+            velocity = velocity * (1f / (1f + drag * dt));
             transform.position = transform.position + (Vector3)(velocity * dt);
         }
     }
