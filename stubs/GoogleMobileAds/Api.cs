@@ -80,8 +80,6 @@ namespace GoogleMobileAds.Api
     public class BannerView
     {
         readonly string adUnitId;
-        public bool isLoaded { get; private set; }
-        public bool isShown { get; private set; }
 
         public BannerView(string adUnitId, AdSize adSize, AdPosition position)
         {
@@ -90,20 +88,16 @@ namespace GoogleMobileAds.Api
 
         public void LoadAd(AdRequest request)
         {
-            isLoaded = true;
-            isShown = true;
             Debug.Log("ad: banner " + adUnitId + " loaded");
         }
 
         public void Show()
         {
-            isShown = true;
             Debug.Log("ad: banner " + adUnitId + " shown");
         }
 
         public void Hide()
         {
-            isShown = false;
             Debug.Log("ad: banner " + adUnitId + " hidden");
         }
     }
@@ -123,11 +117,6 @@ namespace GoogleMobileAds.Api
         {
             loaded = true;
             Debug.Log("ad: interstitial " + adUnitId + " loaded");
-        }
-
-        public bool IsLoaded()
-        {
-            return loaded;
         }
 
         public void Show()

@@ -79,11 +79,6 @@ namespace UnityEngine
         {
             isPlaying = clip != null;
         }
-
-        public void Stop()
-        {
-            isPlaying = false;
-        }
     }
 
     public static class Input

@@ -151,11 +151,5 @@ namespace UnityEngine
             }
             return null;
         }
-
-        /// <summary>Path from the root, for the host's printing.</summary>
-        public string path
-        {
-            get { return transform.parent == null ? name : transform.parent.gameObject.path + "/" + name; }
-        }
     }
 }

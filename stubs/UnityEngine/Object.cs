@@ -137,11 +137,6 @@ namespace UnityEngine
                 }
             }
         }
-
-        public override string ToString()
-        {
-            return name;
-        }
     }
 
     public class Component : Object

@@ -25,18 +25,11 @@ namespace UnityEngine
             set { localPosition = parent == null ? value : value - parent.position; }
         }
 
-        public int childCount { get { return children.Count; } }
-
         public Transform root { get { return parent == null ? this : parent.root; } }
 
         public Transform GetChild(int index)
         {
             return children[index];
-        }
-
-        public void SetParent(Transform newParent)
-        {
-            SetParent(newParent, true);
         }
 
         public void SetParent(Transform newParent, bool worldPositionStays)
