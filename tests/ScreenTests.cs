@@ -10,7 +10,7 @@ public class ScreenTests
     [Fact]
     public void MapShowsClearedAreasWarnsTheFrontAndSavesOnOpen()
     {
-        Play.Start("Map", "clear_area_list=11:1,0:2,1:1", "warp_area=3", "game_year=2201");
+        Play.Start("Map", "clear_area_list=11:1,0:2,1:1", "warp_area=3", "game_year=2201", "bonus_defeat2=100");
         Assert.Equal("月", Play.Text(M + "MoonT"));
         Assert.Equal("火星", Play.Text(M + "MarsT"));
         Assert.Equal("アステロイド (red)", Play.Text(M + "AsteroidBeltT"));
@@ -20,6 +20,8 @@ public class ScreenTests
         Assert.Equal("ワープポイント", Play.Text(M + "WarpPointT"));
         Assert.Equal("宇宙歴：2201年1月1日", Play.Text(M + "YMD"));
         Assert.Equal("bgm3", Play.Text("music"));
+        Assert.Equal("[button]", Play.Text(M + "Bonus2"));
+        Assert.Equal("190", Play.Saved("bonus_defeat2"));
         Assert.Equal("11:1,0:2,1:1", Play.Saved("clear_area_list"));
     }
 

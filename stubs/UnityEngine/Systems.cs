@@ -2,7 +2,6 @@
 // SceneManager and PlayerPrefs, whose keys live in one plain text file.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Text;
 
