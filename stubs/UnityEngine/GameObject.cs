@@ -15,25 +15,21 @@ namespace UnityEngine
         public Transform transform { get; private set; }
         public GameObject gameObject { get { return this; } }
 
-        public GameObject(string name) : this(name, false)
-        {
-        }
-
-        public GameObject(string name, params Type[] components) : this(name, false)
-        {
-            foreach (Type t in components)
-            {
-                AddComponent(t);
-            }
-        }
-
-        internal GameObject(string name, bool plain)
+        public GameObject(string name)
         {
             this.name = name;
             transform = new RectTransform();
             transform.owner = this;
             components.Add(transform);
             Engine.objects.Add(this);
+        }
+
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (Type t in components)
+            {
+                AddComponent(t);
+            }
         }
 
         public bool activeInHierarchy

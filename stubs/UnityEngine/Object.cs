@@ -93,7 +93,7 @@ namespace UnityEngine
 
         static GameObject CopyTree(GameObject source, Transform parent, Dictionary<object, object> map)
         {
-            var copy = new GameObject(source.name, false);
+            var copy = new GameObject(source.name);
             copy.activeSelf = source.activeSelf;
             map[source] = copy;
             map[source.transform] = copy.transform;
