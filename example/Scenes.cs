@@ -1,12 +1,13 @@
 using System;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.Events;
 using UnityEngine.UI;
 
 /// <summary>
 /// What the game's scene files would hold: the objects kept across scenes, and for each scene the
-/// child objects by the names the scripts look up, with the components they read. Sprites and
-/// music are blank placeholders. A scene name not listed here opens an empty scene.
+/// child objects by the names the scripts look up, with the components they read, and the calls
+/// its buttons make. Sprites and music are blank placeholders. A scene name not listed here opens an empty scene.
 /// </summary>
 public static class Scenes
 {
@@ -94,6 +95,18 @@ public static class Scenes
         return button;
     }
 
+    /// <summary>Wires a button's click to a call, as the scene file does.</summary>
+    static void OnClick(GameObject parent, string button, UnityAction call)
+    {
+        foreach (Transform child in parent.transform)
+        {
+            if (child.name == button)
+            {
+                child.GetComponent<Button>().onClick.AddListener(call);
+            }
+        }
+    }
+
     static void Show(GameObject node)
     {
         node.transform.root.gameObject.SetActive(true);
@@ -149,7 +162,13 @@ public static class Scenes
             LabelledButton(warp, button);
         }
         Labels(warp, "GameSWEnemyText");
-        warp.AddComponent<GameWarpScript>().StageSpriteArray = Blanks<Sprite>("stage", 1);
+        GameWarpScript script = warp.AddComponent<GameWarpScript>();
+        script.StageSpriteArray = Blanks<Sprite>("stage", 1);
+        OnClick(warp, "GameSWButton", script.stageStart);
+        OnClick(warp, "LV10Button", script.SoundSelect);
+        OnClick(warp, "BarButton", script.BarSelect);
+        OnClick(warp, "CommentButton", script.CommentSelect);
+        OnClick(warp, "CommentLineButton", script.CommentLineSelect);
         Show(warp);
     }
 
@@ -163,15 +182,17 @@ public static class Scenes
 
     /// <summary>
     /// What the scene keeps out of sight: the list row prefab (images, Text1 to Text8, Key, a
-    /// Button with its Text, and the row handler) and the ship and shot holding the images.
+    /// Button with its Text, wired to the row handler's method) and the ship and shot holding the
+    /// images.
     /// </summary>
-    static RectTransform Row(GameObject prefabs, Type handler)
+    static RectTransform Row<T>(GameObject prefabs, Func<T, UnityAction> click) where T : Component
     {
-        GameObject row = Node(prefabs, "Item", handler);
+        GameObject row = Node(prefabs, "Item", typeof(T));
         Node(row, "Image1", typeof(Image));
         Node(row, "Image2", typeof(Image));
         Labels(row, "Text1", "Text2", "Text3", "Text4", "Text5", "Text6", "Text7", "Text8", "Key");
         Node(Node(row, "Button", typeof(Button), typeof(Image)), "Text", typeof(Text));
+        OnClick(row, "Button", click(row.GetComponent<T>()));
         return (RectTransform)row.transform;
     }
 
@@ -201,12 +222,13 @@ public static class Scenes
         Buttons(line, "NextComment");
         GameObject info = Node(factory, "infoPanel", typeof(Image));
         ScrollControllerFactory list = Node(Node(Node(info, "Scroll View", typeof(ScrollRect)), "Viewport"), "Content").AddComponent<ScrollControllerFactory>();
-        SetPrefab(list, Row(prefabs, typeof(ScrollControllerFactory2)));
+        SetPrefab(list, Row<ScrollControllerFactory2>(prefabs, item => item.devAction));
         list.player_info = ship;
         list.weapon_info = shot;
         list.factory_images = Blanks<Sprite>("factory", 2);
         Labels(info, "goldText", "resourceText", "dustText");
         LabelledButton(info, "BaiButton");
+        OnClick(info, "BaiButton", list.changeBairitsu);
         factory.AddComponent<EarthFactryScript>();
         Show(factory);
     }
@@ -215,23 +237,25 @@ public static class Scenes
     {
         GameObject prefabs = Prefabs(out PlayerShip ship, out Shot1 shot);
         GameObject dock = Canvas("Dock");
-        Labels(dock, "MainText", "SubText", "BarrageText", "GeneText");
+        Labels(dock, "MainText", "SubText", "BarrageText");
         GameObject weaponPanel = Node(dock, "WeaponPanel", typeof(Image));
         ScrollControllerEW weapons = Node(weaponPanel, "WeaponList").AddComponent<ScrollControllerEW>();
-        SetPrefab(weapons, Row(prefabs, typeof(ScrollControllerEW2)));
+        SetPrefab(weapons, Row<ScrollControllerEW2>(prefabs, item => item.choiceWeaponAction));
         weapons.weapon_info = shot;
         ScrollControllerFW filter = Node(weaponPanel, "FilterList").AddComponent<ScrollControllerFW>();
-        SetPrefab(filter, Row(prefabs, typeof(ScrollControllerFW2)));
+        SetPrefab(filter, Row<ScrollControllerFW2>(prefabs, item => item.choiceWeaponAction));
         filter.weapon_info = shot;
-        GameObject genePanel = Node(dock, "GenePanel", typeof(Image));
-        ScrollControllerGene genes = Node(genePanel, "GeneList").AddComponent<ScrollControllerGene>();
-        SetPrefab(genes, Row(prefabs, typeof(ScrollControllerGene2)));
-        genes.player_info = ship;
         EquipScript equip = dock.AddComponent<EquipScript>();
         equip.weaponPanel = weaponPanel;
         equip.weaponList = weapons;
         equip.filterList = filter;
-        EquipGene gene = dock.AddComponent<EquipGene>();
+        GameObject generator = Node(dock, "Generator");
+        Labels(generator, "GeneText");
+        GameObject genePanel = Node(generator, "GenePanel", typeof(Image));
+        ScrollControllerGene genes = Node(genePanel, "GeneList").AddComponent<ScrollControllerGene>();
+        SetPrefab(genes, Row<ScrollControllerGene2>(prefabs, item => item.choiceGeneAction));
+        genes.player_info = ship;
+        EquipGene gene = generator.AddComponent<EquipGene>();
         gene.genePanel = genePanel;
         gene.geneList = genes;
         Show(dock);

@@ -115,12 +115,29 @@ public class Session
         return log.ToString();
     }
 
-    /// <summary>Calls the public method a button would be wired to, on the first component that has it.</summary>
-    static void Press(GameObject target, string method, string arg)
+    /// <summary>
+    /// Clicks the button that the scene wires to the public method, on the first component that
+    /// has it; a hidden button takes no click. A method that no button of the scene is wired to
+    /// is called directly.
+    /// </summary>
+    void Press(GameObject target, string method, string arg)
     {
         foreach (Component c in target.GetComponents<Component>())
         {
             MethodInfo m = c.GetType().GetMethods().FirstOrDefault(x => x.Name == method && x.GetParameters().Length == (arg == null ? 0 : 1));
+            Button button = m != null && arg == null ? Engine.ButtonFor(c, method) : null;
+            if (button != null)
+            {
+                if (button.gameObject.activeInHierarchy)
+                {
+                    button.onClick.Invoke();
+                }
+                else
+                {
+                    log.AppendLine(button.name + " is not showing");
+                }
+                return;
+            }
             if (m != null)
             {
                 object[] args = arg == null ? null : new[] { Convert.ChangeType(arg, m.GetParameters()[0].ParameterType, CultureInfo.InvariantCulture) };
@@ -189,7 +206,7 @@ public class Session
         }
     }
 
-    /// <summary>The texts showing (an empty one shows nothing), where the battle's objects stand, the music and the numbers of DataObjectScript.</summary>
+    /// <summary>The texts showing (an empty one shows nothing), where the battle's objects stand, the sprites shown, the music and the numbers of DataObjectScript.</summary>
     public static Dictionary<string, string> Snapshot()
     {
         var now = new Dictionary<string, string>();
@@ -197,18 +214,24 @@ public class Session
         foreach (var pair in Walk())
         {
             Text text = pair.Value.GetComponent<Text>();
+            Sprite sprite = pair.Value.GetComponent<SpriteRenderer>()?.sprite ?? pair.Value.GetComponent<Image>()?.sprite;
+            string shows = sprite == null ? string.Empty : " sprite " + sprite.name;
             if (text != null && text.enabled && text.text.Length > 0)
             {
                 now[pair.Key] = text.text.Replace("\n", "\\n") + (text.color.Equals(Color.white) ? string.Empty : text.color.Equals(Color.red) ? " (red)" : " " + text.color);
             }
             else if (pair.Value.GetComponent<Button>() != null)
             {
-                now[pair.Key] = "[button]";
+                now[pair.Key] = "[button]" + shows;
             }
             else if (pair.Value.GetComponent<SpriteRenderer>() != null || pair.Value.GetComponent<Camera>() != null || pair.Value.GetComponent<Rigidbody2D>() != null)
             {
                 Transform t = pair.Value.transform;
-                now[pair.Key] = "at " + t.position + (t.localScale.Equals(Vector3.one) ? string.Empty : " scale " + t.localScale);
+                now[pair.Key] = "at " + t.position + (t.localScale.Equals(Vector3.one) ? string.Empty : " scale " + t.localScale) + shows;
+            }
+            else if (sprite != null)
+            {
+                now[pair.Key] = shows.Trim();
             }
         }
         AudioSource music = UnityEngine.Object.FindObjectOfType<AudioSource>();

@@ -8,12 +8,13 @@ public class AdTests
     public void AdsAreRequestedShownClosedAndReloaded()
     {
         Session s = Play.Start("Map", "international_mode=1");
-        Assert.Contains("ad: banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID hidden", s.output);
+        Assert.Contains("ad: banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID (Bottom) hidden", s.output);
         Assert.Contains("ad: interstitial YOUR_ANDROID_EN_INTERSTITIAL_AD_UNIT_ID loaded", s.output);
         Assert.Contains("ad: rewarded YOUR_ANDROID_EN_REWARD2_AD_UNIT_ID loaded", s.output);
-        Assert.Contains("ad: banner YOUR_ANDROID_BANNER_AD_UNIT_ID loaded", s.output);
+        Assert.Contains("ad: banner YOUR_ANDROID_BANNER_AD_UNIT_ID (Top) shown", s.output);
+        Assert.DoesNotContain("(Top) hidden", s.output);
 
-        Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID shown", s.Run("press AdMobManager showBanner"));
+        Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID (Bottom) shown", s.Run("press AdMobManager showBanner"));
         Assert.Contains("interstitial YOUR_ANDROID_EN_INTERSTITIAL_AD_UNIT_ID shown", s.Run("press AdMobManager showIt"));
         string closed = s.Run("close");
         Assert.Contains("destroyed", closed);
@@ -23,7 +24,7 @@ public class AdTests
         closed = s.Run("close");
         Assert.Contains("rewarded YOUR_ANDROID_EN_REWARD1_AD_UNIT_ID loaded", closed);
         Assert.DoesNotContain("REWARD2_AD_UNIT_ID loaded", closed);
-        Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID hidden", closed);
+        Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID (Bottom) hidden", closed);
         Assert.Contains("no ad is showing", s.Run("close"));
         Assert.Equal("0", Play.Text("DOS.reward_resource_set"));
         Assert.Same(MovieAdManager.Instance, UnityEngine.Object.FindObjectOfType<MovieAdManager>());

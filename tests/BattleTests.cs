@@ -17,6 +17,7 @@ public class BattleTests
         s.Run("pointer 860 540");
         s.Run("frames 1");
         s.Run("up");
+        s.Run("frames 1");
     }
 
     [Fact]
@@ -27,12 +28,16 @@ public class BattleTests
         Drag(s);
         Assert.True(At("Main Camera").x > 0);
         Assert.True(At("Command Camera").x > 0);
-        for (int i = 0; i < 10; i++)
-        {
-            Drag(s);
-        }
-        s.Run("frames 200");
+        // A long drag: what a frame shows is already clamped to the stage.
+        s.Run("pointer 1900 1000");
+        s.Run("down");
+        s.Run("frames 1");
+        s.Run("pointer 0 0");
+        s.Run("frames 1");
+        s.Run("up");
+        s.Run("frames 1");
         Assert.InRange(At("Main Camera").x, 0f, StageData.cameraEndPosition + 0.01f);
+        Assert.InRange(At("Main Camera").y, -4.01f, 4.01f);
         Assert.InRange(At("Command Camera").x, 0f, StageData.cameraEndPosition + 0.01f);
     }
 
@@ -94,6 +99,7 @@ public class BattleTests
     {
         Session s = Play.Start("Space");
         s.Run("press BackItem BackStart 0");
+        Assert.EndsWith("sprite backitem0", Play.Text("Space/BackItem"));
         s.Run("frames 50");
         Assert.Equal(8f, At("BackItem").x, 2);
         Assert.Equal(1f, Session.Find("BackItem").transform.localScale.x);
@@ -145,6 +151,7 @@ public class BattleTests
         Session s = Play.Start("Space");
         s.Run("press Human humanStart 2");
         Assert.Equal(3f, Session.Find("Human").transform.localScale.x);
+        Assert.EndsWith("sprite human2", Play.Text("Space/Canvas/Human"));
         for (int i = 0; i < 20; i++)
         {
             s.Run("frames 50");

@@ -21,7 +21,7 @@ public class ListTests
         Session s = Play.Start("Factory", "gold=12345", "language=1");
         Assert.Equal(NameDataE.FACTORY_TITLE[0], Play.Text("Canvas/Factory/EarthFTitle"));
         Assert.Equal(NameData.FACTRY_COMMENT[0][0].Replace("\n", "\\n"), Play.Text("Canvas/Factory/CommentLine/Comment"));
-        Assert.Contains("banner YOUR_ANDROID_BANNER_AD_UNIT_ID shown", s.output);
+        Assert.Contains("banner YOUR_ANDROID_BANNER_AD_UNIT_ID (Bottom) shown", s.output);
         s.Run("press Factory readShip");
         Assert.Equal(NameData.GOLD_S + "12,345", Play.Text(F + "goldText"));
         for (int i = 0; i <= NameData.FACTRY_COMMENT[1].Length; i++)
@@ -152,10 +152,13 @@ public class ListTests
     public void DockEquipsTheChosenGenerator()
     {
         Session s = Play.Start("Dock", "generator_list=0:1,3:2");
-        s.Run("press Dock readGene");
+        s.Run("press Generator readGene");
         Press(s, "GeneList", "3", "choiceGeneAction");
         Assert.Equal("3", Play.Text("DOS.generator_no"));
-        Assert.Equal("機関 軽燃料炉DLv2", Play.Text("Canvas/Dock/GeneText"));
+        Assert.Equal("機関 軽燃料炉DLv2", Play.Text("Canvas/Dock/Generator/GeneText"));
+        Assert.DoesNotContain(Play.Shown().Keys, k => k.Contains("GenePanel"));
+        s.Run("press Generator readGene");
+        s.Run("press Generator closePanel");
         Assert.DoesNotContain(Play.Shown().Keys, k => k.Contains("GenePanel"));
     }
 }

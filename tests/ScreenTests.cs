@@ -51,7 +51,7 @@ public class ScreenTests
     [Fact]
     public void SortieScreenShowsTheStageAndItsToggles()
     {
-        Session s = Play.Start("GameWarp", "warp_stage=1", "warp_enemy_level=1", "clear_area_list=1:3", "clear_area_list1=1:2", "consortship_list=1:2,20:1", "map_id=1");
+        Session s = Play.Start("GameWarp", "warp_stage=1", "warp_enemy_level=1", "clear_area_list=1:3", "clear_area_list1=1:2", "consortship_list=1:2,20:1", "map_id=1", "earth_level=10");
         Assert.Equal("目的地　　：火星", Play.Text(W + "GameSWName"));
         Assert.Equal("ワープ先　：火星 第1宙域", Play.Text(W + "GameSWNum"));
         Assert.Equal("難易度　　：熟練兵[クリア2回]", Play.Text(W + "GameSWEnemyLev"));
@@ -115,19 +115,21 @@ public class ScreenTests
     [InlineData("0", "main_weapon_no=3;sub_weapon_no=2;barrage_weapon_no=3", "ship_no=1")]          // weight
     public void FleetRuleHidesTheStartButton(string stage, string breaks, string keeps)
     {
-        Open(stage, breaks);
+        Session s = Open(stage, breaks);
         Assert.False(Play.Shown().ContainsKey(W + "GameSWButton"));
         Assert.NotNull(Play.Text(W + "GameSWErrorText"));
+        Assert.Contains("GameSWButton is not showing", s.Run("press GameWarp stageStart"));
+        Assert.Equal("GameWarp", Play.Text("scene"));
         Open(stage, keeps);
         Assert.True(Play.Shown().ContainsKey(W + "GameSWButton"));
         Assert.Null(Play.Text(W + "GameSWErrorText"));
     }
 
-    static void Open(string stage, string save)
+    static Session Open(string stage, string save)
     {
         var lines = new List<string> { "warp_stage=" + stage };
         lines.AddRange(save.Split(';'));
-        Play.Start("GameWarp", lines.ToArray());
+        return Play.Start("GameWarp", lines.ToArray());
     }
 
     [Fact]

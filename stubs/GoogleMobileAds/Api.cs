@@ -1,5 +1,6 @@
-// Plain stand-in for the Google Mobile Ads service (not its code). Loading marks an ad loaded;
-// showing opens it until the person closes it (MobileAds.CloseShowing, host side). Nothing is
+// Plain stand-in for the Google Mobile Ads service (not its code). Loading marks an ad loaded, and
+// shows a banner until it is hidden; showing opens a full-screen ad until the person closes it
+// (MobileAds.CloseShowing, host side). Nothing is
 // fetched or paid, and it grants no reward by itself: only a test's own call to
 // RewardedAd.EarnReward raises OnUserEarnedReward. Each step is written to Debug.Log.
 using System;
@@ -79,26 +80,27 @@ namespace GoogleMobileAds.Api
 
     public class BannerView
     {
-        readonly string adUnitId;
+        readonly string banner;
 
         public BannerView(string adUnitId, AdSize adSize, AdPosition position)
         {
-            this.adUnitId = adUnitId;
+            banner = "banner " + adUnitId + " (" + position + ")";
         }
 
         public void LoadAd(AdRequest request)
         {
-            Debug.Log("ad: banner " + adUnitId + " loaded");
+            Debug.Log("ad: " + banner + " loaded");
+            Show();
         }
 
         public void Show()
         {
-            Debug.Log("ad: banner " + adUnitId + " shown");
+            Debug.Log("ad: " + banner + " shown");
         }
 
         public void Hide()
         {
-            Debug.Log("ad: banner " + adUnitId + " hidden");
+            Debug.Log("ad: " + banner + " hidden");
         }
     }
 

@@ -1,5 +1,7 @@
 // Plain stand-in for Unity's UI components (not Unity's code): Text, Image, Button and ScrollRect
-// hold what the scripts set; nothing is drawn.
+// hold what the scripts set; nothing is drawn. A button's onClick holds the calls it makes.
+using UnityEngine.Events;
+
 namespace UnityEngine.UI
 {
     public class Text : Behaviour
@@ -18,6 +20,7 @@ namespace UnityEngine.UI
 
     public class Button : Behaviour
     {
+        public UnityEvent onClick = new UnityEvent();
     }
 
     public class ScrollRect : Behaviour

@@ -51,6 +51,10 @@ namespace UnityEngine
         {
             Input.BeginFrame();
             RunStarts();
+            foreach (Rigidbody2D r in objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<Rigidbody2D>()).ToArray())
+            {
+                r.Step(Time.deltaTime);
+            }
             foreach (MonoBehaviour b in Live().ToArray())
             {
                 if (b.started && !b.gameObject.destroyed && b.gameObject.activeInHierarchy && b.enabled)
@@ -59,10 +63,6 @@ namespace UnityEngine
                 }
             }
             onFrame?.Invoke();
-            foreach (Rigidbody2D r in objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components.OfType<Rigidbody2D>()).ToArray())
-            {
-                r.Step(Time.deltaTime);
-            }
             Flush();
         }
 
@@ -92,6 +92,19 @@ namespace UnityEngine
                 }
             }
             RunStarts();
+        }
+
+        /// <summary>The button, shown or not, whose click calls the method on the target; null if none does.</summary>
+        public static UI.Button ButtonFor(Object target, string method)
+        {
+            foreach (UI.Button button in objects.SelectMany(o => o.components.OfType<UI.Button>()))
+            {
+                if (button.onClick.calls.Any(call => call.Target == target && call.Method.Name == method))
+                {
+                    return button;
+                }
+            }
+            return null;
         }
 
         static IEnumerable<MonoBehaviour> Live()

@@ -133,9 +133,31 @@ namespace UnityEngine
                     {
                         value = mapped;
                     }
+                    else if (value is Events.UnityEvent clicks)
+                    {
+                        value = CopyCalls(clicks, map);
+                    }
                     f.SetValue(to, value);
                 }
             }
+        }
+
+        /// <summary>A copy's calls go to the copied objects where the original's went to the original's.</summary>
+        static Events.UnityEvent CopyCalls(Events.UnityEvent clicks, Dictionary<object, object> map)
+        {
+            var copy = new Events.UnityEvent();
+            foreach (Events.UnityAction call in clicks.calls)
+            {
+                if (call.Target != null && map.TryGetValue(call.Target, out object target))
+                {
+                    copy.AddListener((Events.UnityAction)Delegate.CreateDelegate(typeof(Events.UnityAction), target, call.Method));
+                }
+                else
+                {
+                    copy.AddListener(call);
+                }
+            }
+            return copy;
         }
     }
 

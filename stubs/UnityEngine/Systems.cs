@@ -1,5 +1,5 @@
 // Plain stand-ins for Unity's small services (not Unity's code): Time, Random, Screen,
-// SceneManager and PlayerPrefs, whose keys live in one plain text file.
+// SceneManager, PlayerPrefs, whose keys live in one plain text file, and UnityEvent.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -136,6 +136,27 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine.Events
 {
-    /// <summary>Only so that the namespace exists: MovieAdManager imports it and uses nothing in it.</summary>
     public delegate void UnityAction();
+
+    /// <summary>
+    /// The calls a button makes when clicked. The scene file's calls are added with AddListener;
+    /// Instantiate points a copy's calls at the copied objects, as Unity does with a scene's calls.
+    /// </summary>
+    public class UnityEvent
+    {
+        internal readonly List<UnityAction> calls = new List<UnityAction>();
+
+        public void AddListener(UnityAction call)
+        {
+            calls.Add(call);
+        }
+
+        public void Invoke()
+        {
+            foreach (UnityAction call in calls.ToArray())
+            {
+                call();
+            }
+        }
+    }
 }
