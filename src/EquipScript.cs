@@ -43,13 +43,13 @@ public class EquipScript : MonoBehaviour
 	{
 		DOS.equip_mode = equip_mode;
 		weaponPanel.SetActive(true);
-		weaponList.WeaponList(equip_mode);
 		readFList();
 	}
 
-	/// <summary>Rebuilds the category filter of the slot that is open.</summary>
+	/// <summary>Rebuilds the weapon list and the category filter of the slot that is open.</summary>
 	public void readFList()
 	{
+		weaponList.WeaponList(DOS.equip_mode);
 		filterList.WeaponList(DOS.equip_mode);
 	}
 

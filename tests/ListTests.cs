@@ -140,11 +140,9 @@ public class ListTests
         s.Run("press Dock readWeapon 0");
         Press(s, "FilterList", "12", "choiceWeaponAction");
         Assert.Equal(NameData.DOCK_F_SET[1], Play.Text("Canvas/Dock/WeaponPanel/FilterList/Item[0]/Button/Text"));
-        s.Run("press Dock readWeapon 0");
         Assert.Equal("0", Play.Text("Canvas/Dock/WeaponPanel/WeaponList/Item/Key"));
         Assert.Equal(2, Play.Shown().Keys.Count(k => k.StartsWith("Canvas/Dock/WeaponPanel/FilterList/") && k.EndsWith("/Key")));
         Press(s, "FilterList", "12", "choiceWeaponAction");
-        s.Run("press Dock readWeapon 0");
         Assert.Equal("4", Play.Text("Canvas/Dock/WeaponPanel/WeaponList/Item[0]/Key"));
     }
 
