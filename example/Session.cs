@@ -242,7 +242,7 @@ public class Session
         DataObjectScript dos = DOS;
         if (dos != null)
         {
-            foreach (FieldInfo f in typeof(DataObjectScript).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).Where(f => !f.IsNotSerialized))
+            foreach (FieldInfo f in typeof(DataObjectScript).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).Where(f => !f.IsDefined(typeof(NonSerializedAttribute))))
             {
                 object value = f.GetValue(dos);
                 if (value is Dictionary<int, int> dic)

@@ -13,12 +13,12 @@ public static class BattleRankDataScript
 	};
 
 	/// <summary>
-	/// [0] the opponent's enemy id for rank_level, -1 when that rank has none; [1] the rank.
-	/// is_log writes the choice to the system log of DOS.
+	/// [0] the opponent's enemy id for rank_level, -1 when that rank has none. Every caller passes
+	/// false for is_log.
 	/// </summary>
 	public static int[] getRankEnemy(int rank_level, DataObjectScript DOS, bool is_log)
 	{
-		int[] result = new int[] { -1, rank_level };
+		int[] result = new int[] { -1 };
 		for (int i = 0; i < rank_enemy_data.Length; i++)
 		{
 			if (rank_enemy_data[i][0] == rank_level)
@@ -26,10 +26,6 @@ public static class BattleRankDataScript
 				result[0] = rank_enemy_data[i][1];
 				break;
 			}
-		}
-		if (is_log)
-		{
-			FunctionScript.addSystemLog(DOS, "rank:" + rank_level + " enemy:" + result[0]);
 		}
 		return result;
 	}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using CodeStage.AntiCheat.ObscuredTypes;
@@ -126,7 +125,12 @@ public class DataObjectScript : MonoBehaviour
 			string text;
 			if (value is Dictionary<int, int> dic)
 			{
-				text = string.Join(",", dic.Select(p => p.Key + ":" + p.Value));
+				List<string> pairs = new List<string>();
+				foreach (KeyValuePair<int, int> pair in dic)
+				{
+					pairs.Add(pair.Key + ":" + pair.Value);
+				}
+				text = string.Join(",", pairs);
 			}
 			else if (value is int[] list)
 			{
@@ -159,7 +163,13 @@ public class DataObjectScript : MonoBehaviour
 			Type t = f.FieldType;
 			if (t == typeof(Dictionary<int, int>))
 			{
-				f.SetValue(this, parts.Select(p => p.Split(':')).ToDictionary(kv => int.Parse(kv[0]), kv => int.Parse(kv[1])));
+				Dictionary<int, int> dic = new Dictionary<int, int>();
+				foreach (string part in parts)
+				{
+					string[] pair = part.Split(':');
+					dic[int.Parse(pair[0])] = int.Parse(pair[1]);
+				}
+				f.SetValue(this, dic);
 			}
 			else if (t == typeof(int[]))
 			{
@@ -188,8 +198,16 @@ public class DataObjectScript : MonoBehaviour
 		}
 	}
 
-	IEnumerable<FieldInfo> savedFields()
+	List<FieldInfo> savedFields()
 	{
-		return GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).Where(f => !f.IsNotSerialized);
+		List<FieldInfo> fields = new List<FieldInfo>();
+		foreach (FieldInfo f in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+		{
+			if (!f.IsDefined(typeof(NonSerializedAttribute)))
+			{
+				fields.Add(f);
+			}
+		}
+		return fields;
 	}
 }

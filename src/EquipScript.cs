@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -66,7 +67,7 @@ public class EquipScript : MonoBehaviour
 	}
 
 	/// <summary>Name and level; WEAPON_TYPE[0] (none) for an empty slot.</summary>
-	string weaponName(string[] weapon_data, System.Collections.Generic.Dictionary<int, int> have_list, int weapon_no)
+	string weaponName(string[] weapon_data, Dictionary<int, int> have_list, int weapon_no)
 	{
 		if (weapon_data[0] == null)
 		{

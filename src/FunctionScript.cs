@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Globalization;
-using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -51,8 +50,16 @@ public static class FunctionScript
 	/// </summary>
 	public static string getShipType(DataObjectScript DOS)
 	{
-		string[] names = getConsortShips(DOS).Select(no => PlayerData.getShipTypeData(int.Parse(PlayerData.getPlayerData(no)[21]))[3]).Distinct().ToArray();
-		if (names.Length == 0)
+		List<string> names = new List<string>();
+		foreach (int no in getConsortShips(DOS))
+		{
+			string name = PlayerData.getShipTypeData(int.Parse(PlayerData.getPlayerData(no)[21]))[3];
+			if (!names.Contains(name))
+			{
+				names.Add(name);
+			}
+		}
+		if (names.Count == 0)
 		{
 			return NameData.STAGE_START621;
 		}
@@ -105,12 +112,22 @@ public static class FunctionScript
 
 	public static int getAllChipLevel(DataObjectScript DOS)
 	{
-		return DOS.chip_list.Values.Sum();
+		int level = 0;
+		foreach (int chip_level in DOS.chip_list.Values)
+		{
+			level += chip_level;
+		}
+		return level;
 	}
 
 	public static int getConsrtShipCount(DataObjectScript DOS)
 	{
-		return DOS.consortship_list.Values.Sum();
+		int count = 0;
+		foreach (int ship_count in DOS.consortship_list.Values)
+		{
+			count += ship_count;
+		}
+		return count;
 	}
 
 	/// <summary>The carrier craft aboard: the flagship's hangar (column 11) once a craft is chosen.</summary>
@@ -126,19 +143,33 @@ public static class FunctionScript
 	/// <summary>True when every deployed consort ship is of one of the types (or none is deployed).</summary>
 	public static bool getConsortShipTypeSameCheckS(DataObjectScript DOS, int[] ship_types)
 	{
-		return getConsortShips(DOS).All(no => ship_types.Contains(int.Parse(PlayerData.getPlayerData(no)[21])));
+		foreach (int no in getConsortShips(DOS))
+		{
+			if (!isShipType(no, ship_types))
+			{
+				return false;
+			}
+		}
+		return true;
 	}
 
 	/// <summary>True when the chosen carrier craft is of one of the types (or none is chosen).</summary>
 	public static bool getSubShipTypeSameCheckS(DataObjectScript DOS, int[] ship_types)
 	{
-		return DOS.subship_no < 0 || ship_types.Contains(int.Parse(PlayerData.getPlayerData(DOS.subship_no)[21]));
+		return DOS.subship_no < 0 || isShipType(DOS.subship_no, ship_types);
 	}
 
 	/// <summary>True when no deployed consort ship is taller than height_limit.</summary>
 	public static bool getConsortShipHeightCheckS(DataObjectScript DOS, int height_limit)
 	{
-		return getConsortShips(DOS).All(no => int.Parse(PlayerData.getPlayerData(no)[13]) <= height_limit);
+		foreach (int no in getConsortShips(DOS))
+		{
+			if (int.Parse(PlayerData.getPlayerData(no)[13]) > height_limit)
+			{
+				return false;
+			}
+		}
+		return true;
 	}
 
 	/// <summary>
@@ -177,8 +208,30 @@ public static class FunctionScript
 	}
 
 	/// <summary>The ids of the consort ships deployed (a positive count).</summary>
-	static IEnumerable<int> getConsortShips(DataObjectScript DOS)
+	static List<int> getConsortShips(DataObjectScript DOS)
 	{
-		return DOS.consortship_list.Where(p => p.Value > 0).Select(p => p.Key);
+		List<int> ships = new List<int>();
+		foreach (KeyValuePair<int, int> ship in DOS.consortship_list)
+		{
+			if (ship.Value > 0)
+			{
+				ships.Add(ship.Key);
+			}
+		}
+		return ships;
+	}
+
+	/// <summary>True when ship no (column 21, its type) is of one of the types.</summary>
+	static bool isShipType(int no, int[] ship_types)
+	{
+		int ship_type = int.Parse(PlayerData.getPlayerData(no)[21]);
+		foreach (int type in ship_types)
+		{
+			if (type == ship_type)
+			{
+				return true;
+			}
+		}
+		return false;
 	}
 }

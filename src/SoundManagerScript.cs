@@ -15,13 +15,9 @@ public class SoundManagerScript : SingletonMonoBehaviour<SoundManagerScript>
 		normal_sound_count = BGM.Length - 1;
 	}
 
-	/// <summary>Plays track bgm_id from the start; a number with no track changes nothing.</summary>
+	/// <summary>Plays track bgm_id from the start.</summary>
 	public void PlayBGM(int bgm_id)
 	{
-		if (bgm_id < 0 || bgm_id >= BGM.Length)
-		{
-			return;
-		}
 		AudioSource source = GetComponent<AudioSource>();
 		source.clip = BGM[bgm_id];
 		source.Play();

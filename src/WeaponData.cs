@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Collections.Generic;
 
 /// <summary>
 /// Weapons of the three slots. Columns: [0] id, [1] sprite index, [2] name, [3] speed, [4] shots
@@ -46,7 +46,17 @@ public static class WeaponData
 	/// </summary>
 	public static string[][] getWeaponDataSortList(int slot)
 	{
-		return getSlotData(slot).OrderBy(row => int.Parse(row[14])).ToArray();
+		List<string[]> sorted = new List<string[]>();
+		foreach (string[] row in getSlotData(slot))
+		{
+			int at = sorted.Count;
+			while (at > 0 && int.Parse(sorted[at - 1][14]) > int.Parse(row[14]))
+			{
+				at--;
+			}
+			sorted.Insert(at, row);
+		}
+		return sorted.ToArray();
 	}
 
 	public static void setLangWeaponData(int lang_id)

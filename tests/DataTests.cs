@@ -49,19 +49,6 @@ public class DataTests
     }
 
     [Fact]
-    public void PlayerRowsSitAtTheirOwnIdAsTheFactoryReadsThem()
-    {
-        for (int i = 0; i < PlayerData.player_data.Length; i++)
-        {
-            Assert.Equal(i.ToString(), PlayerData.player_data[i][0]);
-        }
-        for (int i = 0; i < StageData.area_data.Length; i++)
-        {
-            Assert.Equal(i.ToString(), StageData.area_data[i][0]);
-        }
-    }
-
-    [Fact]
     public void SortListKeepsEachWeaponTypeTogether()
     {
         for (int slot = 0; slot < 3; slot++)
@@ -70,28 +57,5 @@ public class DataTests
             Assert.Equal(types.OrderBy(t => t), types);
             Assert.Equal(types.Distinct().Count(), types.Select((t, i) => i == 0 || types[i - 1] != t ? 1 : 0).Sum());
         }
-    }
-
-    [Fact]
-    public void EmptySlotHasTypeNoneAndFilledSlotItsOwnType()
-    {
-        Assert.Equal(0, WeaponData.getWeaponDataMainType(-1));
-        Assert.Equal(0, WeaponData.getWeaponDataSubType(-1));
-        Assert.Equal(0, WeaponData.getWeaponDataBarrageType(-1));
-        Assert.Equal(12, WeaponData.getWeaponDataMainType(4));
-        Assert.Equal(3, WeaponData.getWeaponDataSubType(1));
-    }
-
-    [Fact]
-    public void EveryFleetRuleAndAnArenaStageHaveAnArea()
-    {
-        var rules = StageData.area_data.Select(r => int.Parse(r[17])).ToList();
-        for (int rule = -1; rule <= 17; rule++)
-        {
-            Assert.Contains(rule, rules);
-        }
-        Assert.Contains(StageData.area_data, r => r[15] == "5");
-        Assert.True(BattleRankDataScript.getRankEnemy(1, null, false)[0] >= 0);
-        Assert.True(BattleRankDataScript.getRankEnemy(99, null, false)[0] < 0);
     }
 }

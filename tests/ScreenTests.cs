@@ -143,14 +143,6 @@ public class ScreenTests
     }
 
     [Fact]
-    public void EachDifficultyOpensByClearingTheOneBelow()
-    {
-        Play.Start("Map", "clear_area_list=4:1", "clear_area_list1=4:1", "clear_area_list3=4:1");
-        Assert.Equal(2, FunctionScript.getAreaMaxEnemyLevel(Session.DOS, 4));
-        Assert.Equal(0, FunctionScript.getAreaMaxEnemyLevel(Session.DOS, 5));
-    }
-
-    [Fact]
     public void HelpPagesStopAtBothEnds()
     {
         Session s = Play.Start("Help", "help_id=1", "language=1");

@@ -8,10 +8,7 @@ namespace CodeStage.AntiCheat.ObscuredTypes
 
         internal static long Next()
         {
-            lock (source)
-            {
-                return source.NextInt64();
-            }
+            return source.NextInt64();
         }
     }
 

@@ -40,13 +40,8 @@ namespace GoogleMobileAds.Api
 
     public class AdSize
     {
-        public int width;
-        public int height;
-
         public AdSize(int width, int height)
         {
-            this.width = width;
-            this.height = height;
         }
     }
 
@@ -147,7 +142,8 @@ namespace GoogleMobileAds.Api
         readonly string adUnitId;
         bool loaded;
         public event EventHandler<EventArgs> OnAdLoaded;
-        public event EventHandler<AdErrorEventArgs> OnAdFailedToLoad;
+        /// <summary>Loading here never fails, so this is never raised.</summary>
+        public event EventHandler<AdErrorEventArgs> OnAdFailedToLoad { add { } remove { } }
         public event EventHandler<EventArgs> OnAdOpening;
         public event EventHandler<AdErrorEventArgs> OnAdFailedToShow;
         public event EventHandler<Reward> OnUserEarnedReward;

@@ -45,7 +45,7 @@ namespace UnityEngine
     {
         static Dictionary<string, string> values;
 
-        public static string path
+        static string path
         {
             get { return Environment.GetEnvironmentVariable("PLAYERPREFS_FILE") ?? "playerprefs.txt"; }
         }
@@ -82,9 +82,9 @@ namespace UnityEngine
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
         public static void SetString(string key, string value) { Values[key] = value; }
 
-        public static string GetString(string key, string defaultValue = "")
+        public static string GetString(string key)
         {
-            return Values.TryGetValue(key, out string v) ? v : defaultValue;
+            return Values.TryGetValue(key, out string v) ? v : string.Empty;
         }
 
         public static void Save()

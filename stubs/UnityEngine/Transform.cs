@@ -7,7 +7,6 @@ namespace UnityEngine
 {
     public enum Space
     {
-        World,
         Self
     }
 
@@ -52,7 +51,7 @@ namespace UnityEngine
         /// <summary>Rotation is only ever about z here; Self moves along the turned axes.</summary>
         public void Translate(float x, float y, float z, Space relativeTo)
         {
-            if (relativeTo == Space.Self && rotation.z != 0)
+            if (rotation.z != 0)
             {
                 float rad = rotation.z * Mathf.Deg2Rad;
                 float rx = x * Mathf.Cos(rad) - y * Mathf.Sin(rad);
