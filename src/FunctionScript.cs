@@ -195,7 +195,7 @@ public static class FunctionScript
 	public static Dictionary<int, int> getWeaponHaveList(DataObjectScript DOS, int slot)
 	{
 		Dictionary<int, int> have = slot == 0 ? DOS.main_weapon_list : slot == 1 ? DOS.sub_weapon_list : DOS.barrage_weapon_list;
-		var result = new Dictionary<int, int>();
+		Dictionary<int, int> result = new Dictionary<int, int>();
 		foreach (string[] row in WeaponData.getWeaponDataSortList(slot))
 		{
 			int no = int.Parse(row[0]);
