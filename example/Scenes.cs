@@ -191,8 +191,7 @@ public static class Scenes
         Node(row, "Image1", typeof(Image));
         Node(row, "Image2", typeof(Image));
         Labels(row, "Text1", "Text2", "Text3", "Text4", "Text5", "Text6", "Text7", "Text8", "Key");
-        Node(Node(row, "Button", typeof(Button), typeof(Image)), "Text", typeof(Text));
-        OnClick(row, "Button", click(row.GetComponent<T>()));
+        LabelledButton(row, "Button").GetComponent<Button>().onClick.AddListener(click(row.GetComponent<T>()));
         return (RectTransform)row.transform;
     }
 
