@@ -57,7 +57,7 @@ public class HumansScript : MonoBehaviour
             targetPosition = GetRandomPositionOnLevel();
         }
 
-        var vec = new Vector2 (targetPosition.x, targetPosition.y).normalized;
+        var vec = new Vector2 (targetPosition.x - transform.position.x, targetPosition.y - transform.position.y).normalized;
         rb2d.velocity  = vec * speed;
     
         transform.position = new Vector3(

@@ -9,6 +9,22 @@ public class BattleTests
         return Session.Find(path).transform.position;
     }
 
+    /// <summary>A random source that always gives the same number.</summary>
+    class Fixed : System.Random
+    {
+        readonly int value;
+
+        public Fixed(int value)
+        {
+            this.value = value;
+        }
+
+        public override int Next(int minValue, int maxValue)
+        {
+            return value;
+        }
+    }
+
     static void Drag(Session s)
     {
         s.Run("pointer 960 540");
@@ -159,6 +175,11 @@ public class BattleTests
             Assert.InRange(at.x, 0f, Screen.width);
             Assert.InRange(at.y, 0f, Screen.height / 2);
         }
+        // Above its half it takes a new target, (100, 100), and heads for it.
+        UnityEngine.Random.source = new Fixed(100);
+        Session.Find("Human").transform.position = new Vector3(1000, 600, 0);
+        s.Run("frames 50");
+        Assert.True(At("Human").x < 990 && At("Human").y < 535);
         Assert.Same(Session.Find("IcospherePool").GetComponent<IcosphereObjectPool>(), IcosphereObjectPool.current);
     }
 }

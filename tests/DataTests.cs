@@ -32,6 +32,12 @@ public class DataTests
         Assert.Equal("8cm副砲", WeaponData.getWeaponDataSub(0)[2]);
         Assert.Equal(ChipData.chip_data_jpn[0][0], ChipData.getChipData(0)[3]);
         Assert.Equal("闘技士ガイウス", EnemyData.getEnemyData(1)[2]);
+
+        // Each help title has its own page of text, in every language.
+        foreach (var help in new[] { (NameData.HELP_TITLE, NameData.HELP_TEXT), (NameDataJ.HELP_TITLE, NameDataJ.HELP_TEXT), (NameDataE.HELP_TITLE, NameDataE.HELP_TEXT), (NameDataC.HELP_TITLE, NameDataC.HELP_TEXT) })
+        {
+            Assert.Equal(help.Item1.Select(t => t.Length), help.Item2.Select(t => t.Length));
+        }
     }
 
     [Fact]

@@ -149,8 +149,9 @@ public class ListTests
     [Fact]
     public void DockEquipsTheChosenGenerator()
     {
-        Session s = Play.Start("Dock", "generator_list=0:1,3:2");
+        Session s = Play.Start("Dock", "generator_list=0:1,3:2,79:1");
         s.Run("press Generator readGene");
+        Assert.Contains("バリア回復：1110", Play.Shown().Values);
         Press(s, "GeneList", "3", "choiceGeneAction");
         Assert.Equal("3", Play.Text("DOS.generator_no"));
         Assert.Equal("機関 軽燃料炉DLv2", Play.Text("Canvas/Dock/Generator/GeneText"));
