@@ -52,6 +52,10 @@ public class AdMobManager : MonoBehaviour
             return;
         });
         //インタースティシャルの作成
+        if (interstitial != null)
+        {
+            interstitial.Destroy();
+        }
         RequestInterstitial();
 
         //バナーの作成
@@ -134,6 +138,10 @@ public class AdMobManager : MonoBehaviour
 
         // The banner is 320x40 at the bottom of the screen.
         AdSize size = new AdSize(320, 40);
+        if (bannerView != null)
+        {
+            bannerView.Destroy();
+        }
         bannerView = new BannerView(adUnitId, size, AdPosition.Bottom);
         request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);

@@ -27,6 +27,11 @@ public class AdTests
         Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID (Bottom) hidden", closed);
         Assert.Contains("no ad is showing", s.Run("close"));
         Assert.Equal("0", Play.Text("DOS.reward_resource_set"));
+        // A second load destroys the banner of the first.
+        string reset = s.Run("press AdMobManager Reset");
+        Assert.Contains("banner YOUR_ANDROID_EN_BANNER_AD_UNIT_ID (Bottom) destroyed", reset);
+        Assert.Contains("interstitial YOUR_ANDROID_EN_INTERSTITIAL_AD_UNIT_ID destroyed", reset);
+        Assert.Contains("banner YOUR_ANDROID_BANNER_AD_UNIT_ID (Top) destroyed", s.Run("open Map"));
         Assert.Same(MovieAdManager.Instance, UnityEngine.Object.FindObjectOfType<MovieAdManager>());
     }
 

@@ -1,5 +1,5 @@
 // Plain stand-in for the Google Mobile Ads service (not its code). Loading marks an ad loaded, and
-// shows a banner until it is hidden; showing opens a full-screen ad until the person closes it
+// shows a banner until it is hidden or destroyed; showing opens a full-screen ad until the person closes it
 // (MobileAds.CloseShowing, host side). Nothing is
 // fetched or paid, and it grants no reward by itself: only a test's own call to
 // RewardedAd.EarnReward raises OnUserEarnedReward. Each step is written to Debug.Log.
@@ -96,6 +96,11 @@ namespace GoogleMobileAds.Api
         public void Hide()
         {
             Debug.Log("ad: " + banner + " hidden");
+        }
+
+        public void Destroy()
+        {
+            Debug.Log("ad: " + banner + " destroyed");
         }
     }
 
