@@ -200,8 +200,7 @@ public class ScrollControllerFactory : MonoBehaviour
 				int have_num = 0;//需要
 				if (dev_type == 0) {
 						// Indexed without a check; WeaponList2 has already confirmed the key is
-						// present for types 0 to 3, but type 3 fills no value here, so have_num
-						// stays 0.
+						// present in the list of the input's type, 0 to 3.
 						have_num = DOS.main_weapon_list [dev_no];
 						item_text3 = NameData.FACT_DEV_WEAPON[1]  + WeaponData.getWeaponDataMain (dev_no) [2] + NameData.FACT_DEV_WEAPON[2] + dev_num + NameData.FACT_DEV_WEAPON[5] + have_num + NameData.FACT_DEV_WEAPON[6];
 				}else if (dev_type == 1) {
@@ -210,6 +209,9 @@ public class ScrollControllerFactory : MonoBehaviour
 				}else if (dev_type == 2) {
 						have_num = DOS.barrage_weapon_list[dev_no];
 						item_text3 = NameData.FACT_DEV_WEAPON[1] + WeaponData.getWeaponDataBarrage(dev_no)[2] + NameData.FACT_DEV_WEAPON[2] + dev_num + NameData.FACT_DEV_WEAPON[5] + have_num + NameData.FACT_DEV_WEAPON[6];
+				}else if (dev_type == 3) {
+						have_num = DOS.generator_list[dev_no];
+						item_text3 = NameData.FACT_DEV_WEAPON[1] + GeneratorData.getGeneratorData(dev_no)[1] + NameData.FACT_DEV_WEAPON[2] + dev_num + NameData.FACT_DEV_WEAPON[5] + have_num + NameData.FACT_DEV_WEAPON[6];
 				}
 				//条件判定
 				if (have_num < dev_num) {
@@ -252,17 +254,17 @@ public class ScrollControllerFactory : MonoBehaviour
 										string item_text8 = string.Empty;//予備
 										int dev_state = 0;//条件状態
 										string item_key = gene_data[0];
-										// Safe to index because the enclosing check requires
-										// dev_type 3 to own dev_no; for other input types this
-										// lookup runs without that guarantee.
-										int dev_have_num = DOS.generator_list [dev_no];//需要
+										// Safe to index because the enclosing check requires the
+										// list of the input's type to own dev_no.
+										int dev_have_num = dev_type == 0 ? DOS.main_weapon_list [dev_no] : dev_type == 1 ? DOS.sub_weapon_list [dev_no] : dev_type == 2 ? DOS.barrage_weapon_list [dev_no] : DOS.generator_list [dev_no];//需要
+										string dev_name = dev_type == 0 ? WeaponData.getWeaponDataMain (dev_no) [2] : dev_type == 1 ? WeaponData.getWeaponDataSub (dev_no) [2] : dev_type == 2 ? WeaponData.getWeaponDataBarrage (dev_no) [2] : GeneratorData.getGeneratorData (dev_no) [1];
 										int have_num = 0;
 										if (DOS.generator_list.ContainsKey (int.Parse (gene_data [0]))) {
 												have_num = DOS.generator_list [int.Parse (gene_data [0])];
 										}
 										item_text1 = NameData.FACT_DEV_GENE[0] + gene_data[1] + NameData.FACT_DEV_GENE[2] + have_num;
 										item_text2 = NameData.EQUIP_GENE_NAME[7] + NameData.TENIOHA[18] + gene_data[2];
-										item_text3 = NameData.FACT_DEV_GENE[1]  + GeneratorData.getGeneratorData(dev_no)[1] + NameData.FACT_DEV_GENE[2] + need_num + NameData.FACT_DEV_GENE[5] + dev_have_num + NameData.FACT_DEV_GENE[6];
+										item_text3 = NameData.FACT_DEV_GENE[1]  + dev_name + NameData.FACT_DEV_GENE[2] + need_num + NameData.FACT_DEV_GENE[5] + dev_have_num + NameData.FACT_DEV_GENE[6];
 										item_text4 = string.Empty;
 										item_text5 = NameData.FACT_DEV_GENE[3] + FunctionScript.changeNumberToS(need_gold);
 										//条件判定
@@ -335,7 +337,7 @@ public class ScrollControllerFactory : MonoBehaviour
 				string item_text1 = text1_p;//武器名
 				string item_text2 = NameData.EQUIP_NAME[1] + NameData.WEAPON_TYPE [int.Parse (weapon_data [14])];//種類
 				string item_text3 = NameData.EQUIP_NAME[4] + int.Parse (weapon_data [6]);//威力
-				string item_text4 = string.Empty;
+				string item_text4 = text4_p;//攻撃補正
 				string item_text5 = NameData.EQUIP_NAME[14] + int.Parse (weapon_data[18]);
 				string item_text6 = string.Empty;
 				string item_text7 = string.Empty;

@@ -161,9 +161,9 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					// The indexers throw if the material entry is missing from its list; a
-					// need_type other than 0 to 2 never passes.
-					if( (need_type == 0 && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list[need_no] >= need_num) ) {
+					// A material missing from its list, or a need_type other than 0 to 3, never
+					// passes.
+					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
 
 						if(DOS.main_weapon_list.ContainsKey(weapon_no)){
 							// over_level_max latches for the rest of the loop. Further passes
@@ -201,7 +201,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					if( (need_type == 0 && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list[need_no] >= need_num) ) {
+					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
 
 						if(DOS.sub_weapon_list.ContainsKey(weapon_no)){
 							if(DOS.sub_weapon_list[weapon_no] >= (int)DOS.weapon_level_max){
@@ -235,7 +235,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					if( (need_type == 0 && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list[need_no] >= need_num) ) {
+					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
 
 						if(DOS.barrage_weapon_list.ContainsKey(weapon_no)){
 							if(DOS.barrage_weapon_list[weapon_no] >= (int)DOS.weapon_level_max){
@@ -288,6 +288,14 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 				}
 			}
 		}
+		else if(dev_type == 3){
+			if(DOS.generator_list.ContainsKey(dev_no)){
+				DOS.generator_list[dev_no] = DOS.generator_list[dev_no] - dev_num;
+				if(DOS.generator_list[dev_no] < 0){
+					DOS.generator_list[dev_no] = 0;
+				}
+			}
+		}
 
 		// Gold was checked by the caller on this pass, so the charge is only skipped if the
 		// balance changed in between.
@@ -325,9 +333,8 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 		for(int j=0; j < DOS.bai_factory; j++){
 
 			if((int)DOS.gold >= need_gold){
-				// The material is always another generator; need_type from field 6 is passed on
-				// but ChangeGeneLv ignores it.
-				if(DOS.generator_list[need_no] >= need_num) {
+				// The material is taken from the list of need_type, as for a weapon.
+				if((need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num)) {
 
 					if(DOS.generator_list.ContainsKey(gene_no)){
 						if(DOS.generator_list[gene_no] >= (int)DOS.weapon_level_max){
@@ -353,6 +360,11 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 
 	public void ChangeGeneLv(int dev_type, int dev_no, int dev_num, int need_gold){
 
+		// A weapon material (type 0 to 2) is taken, and the gold charged, as for a weapon.
+		if(dev_type != 3){
+			ChangeWeaponLv(dev_type,dev_no,dev_num,need_gold);
+			return;
+		}
 		if(DOS.generator_list.ContainsKey(dev_no)){
 			DOS.generator_list[dev_no] = DOS.generator_list[dev_no] - dev_num;
 			if(DOS.generator_list[dev_no] < 0){
