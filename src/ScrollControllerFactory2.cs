@@ -161,9 +161,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					// A material missing from its list, or a need_type other than 0 to 3, never
-					// passes.
-					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
+					if(haveMaterial(need_type,need_no,need_num)) {
 
 						if(DOS.main_weapon_list.ContainsKey(weapon_no)){
 							// over_level_max latches for the rest of the loop. Further passes
@@ -201,7 +199,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
+					if(haveMaterial(need_type,need_no,need_num)) {
 
 						if(DOS.sub_weapon_list.ContainsKey(weapon_no)){
 							if(DOS.sub_weapon_list[weapon_no] >= (int)DOS.weapon_level_max){
@@ -235,7 +233,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			for(int j=0; j < DOS.bai_factory; j++){
 
 				if((int)DOS.gold >= need_gold){
-					if( (need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num) ) {
+					if(haveMaterial(need_type,need_no,need_num)) {
 
 						if(DOS.barrage_weapon_list.ContainsKey(weapon_no)){
 							if(DOS.barrage_weapon_list[weapon_no] >= (int)DOS.weapon_level_max){
@@ -258,6 +256,15 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 			DOS.Save();
 			dispRenew(weapon_type);
 		}
+	}
+
+	/// <summary>
+	/// Whether the list of the material's type (0 main, 1 sub, 2 barrage, 3 generator) holds
+	/// need_no at need_num or more; a missing entry or another type never passes.
+	/// </summary>
+	bool haveMaterial(int need_type, int need_no, int need_num){
+		var list = need_type == 0 ? DOS.main_weapon_list : need_type == 1 ? DOS.sub_weapon_list : need_type == 2 ? DOS.barrage_weapon_list : need_type == 3 ? DOS.generator_list : null;
+		return list != null && list.ContainsKey(need_no) && list[need_no] >= need_num;
 	}
 
 	public void ChangeWeaponLv(int dev_type, int dev_no, int dev_num, int need_gold){
@@ -334,7 +341,7 @@ public class ScrollControllerFactory2 : MonoBehaviour {
 
 			if((int)DOS.gold >= need_gold){
 				// The material is taken from the list of need_type, as for a weapon.
-				if((need_type == 0 && DOS.main_weapon_list.ContainsKey(need_no) && DOS.main_weapon_list[need_no] >= need_num) || (need_type == 1 && DOS.sub_weapon_list.ContainsKey(need_no) && DOS.sub_weapon_list[need_no] >= need_num) || (need_type == 2 && DOS.barrage_weapon_list.ContainsKey(need_no) && DOS.barrage_weapon_list[need_no] >= need_num) || (need_type == 3 && DOS.generator_list.ContainsKey(need_no) && DOS.generator_list[need_no] >= need_num)) {
+				if(haveMaterial(need_type,need_no,need_num)) {
 
 					if(DOS.generator_list.ContainsKey(gene_no)){
 						if(DOS.generator_list[gene_no] >= (int)DOS.weapon_level_max){
