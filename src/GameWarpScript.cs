@@ -155,14 +155,14 @@ public class GameWarpScript : MonoBehaviour
             {
                 //機体名称
                 GameSConsortship = child.gameObject.GetComponent<Text>();
-                GameSConsortship.text = NameData.STAGE_START62 + FunctionScript.getShipType((DataObjectScript)DOS);
+                GameSConsortship.text = NameData.STAGE_START62 + FunctionScript.getShipType(DOS);
             }
             //エネミーレベル
             if (child.name == "GameSWEnemyLev")
             {
                 // Clamps a stored level above the area's maximum back to 0 before it is displayed.
                 // GameSWEnemyText further down relies on this having run first.
-                int AML = FunctionScript.getAreaMaxEnemyLevel((DataObjectScript)DOS, area_id);
+                int AML = FunctionScript.getAreaMaxEnemyLevel(DOS, area_id);
                 if (AML < DOS.enemy_level)
                 {
                     DOS.enemy_level = 0;
@@ -202,10 +202,10 @@ public class GameWarpScript : MonoBehaviour
                 errorText.text = string.Empty;
                 //消費査定查定
                 player_data = PlayerData.getPlayerData((int)DOS.ship_no);
-                weight_plus_p = FunctionScript.getWeight((DataObjectScript)DOS);
+                weight_plus_p = FunctionScript.getWeight(DOS);
                 // Capacity is the ship's base value from column 22 plus the bonus from
                 // getMaxWeight. For example, a base of 30 and a bonus of 10 give a limit of 40.
-                weight_max_p = int.Parse(player_data[22]) + FunctionScript.getMaxWeight((DataObjectScript)DOS);
+                weight_max_p = int.Parse(player_data[22]) + FunctionScript.getMaxWeight(DOS);
                 height_p = int.Parse(player_data[13]);
                 //weight
                 if (weight_max_p < weight_plus_p)
@@ -417,33 +417,33 @@ public class GameWarpScript : MonoBehaviour
         string sccs = string.Empty;
         // Each enemy level 0–6 has its own clear dictionary. Text is shown only when this area has
         // a positive count, otherwise the string is empty.
-        if ((int)DOS.enemy_level == 0 && DOS.clear_area_list.ContainsKey((int)area_id) && (int)DOS.clear_area_list[(int)area_id] > 0)
+        if ((int)DOS.enemy_level == 0 && DOS.clear_area_list.ContainsKey(area_id) && DOS.clear_area_list[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 1 && DOS.clear_area_list1.ContainsKey((int)area_id) && (int)DOS.clear_area_list1[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 1 && DOS.clear_area_list1.ContainsKey(area_id) && DOS.clear_area_list1[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list1[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list1[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 2 && DOS.clear_area_list2.ContainsKey((int)area_id) && (int)DOS.clear_area_list2[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 2 && DOS.clear_area_list2.ContainsKey(area_id) && DOS.clear_area_list2[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list2[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list2[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 3 && DOS.clear_area_list3.ContainsKey((int)area_id) && (int)DOS.clear_area_list3[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 3 && DOS.clear_area_list3.ContainsKey(area_id) && DOS.clear_area_list3[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list3[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list3[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 4 && DOS.clear_area_list4.ContainsKey((int)area_id) && (int)DOS.clear_area_list4[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 4 && DOS.clear_area_list4.ContainsKey(area_id) && DOS.clear_area_list4[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list4[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list4[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 5 && DOS.clear_area_list5.ContainsKey((int)area_id) && (int)DOS.clear_area_list5[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 5 && DOS.clear_area_list5.ContainsKey(area_id) && DOS.clear_area_list5[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list5[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list5[area_id] + NameData.STAGE_START5C2;
         }
-        else if ((int)DOS.enemy_level == 6 && DOS.clear_area_list6.ContainsKey((int)area_id) && (int)DOS.clear_area_list6[(int)area_id] > 0)
+        else if ((int)DOS.enemy_level == 6 && DOS.clear_area_list6.ContainsKey(area_id) && DOS.clear_area_list6[area_id] > 0)
         {
-            sccs = NameData.STAGE_START5C1 + (int)DOS.clear_area_list6[(int)area_id] + NameData.STAGE_START5C2;
+            sccs = NameData.STAGE_START5C1 + DOS.clear_area_list6[area_id] + NameData.STAGE_START5C2;
         }
         return sccs;
     }

@@ -311,7 +311,7 @@ public class MapScript : MonoBehaviour {
 				// The label stays visible either way. When the area is hidden, it shows the
 				// current chance, floored, with the percent suffix. For example, 37.8 shows as 37.
 				if (!Bonus2.gameObject.activeSelf) {
-					Bonus2T.text = NameData.MAP_TITLE [19] + Mathf.FloorToInt ((float)DOS.bonus_defeat2) + NameData.PER;
+					Bonus2T.text = NameData.MAP_TITLE [19] + Mathf.FloorToInt (DOS.bonus_defeat2) + NameData.PER;
 				}	
 			}
 			if(childTransform.name == "WarpPoint") {

@@ -76,10 +76,10 @@ public class ScrollControllerFactory : MonoBehaviour
 										// For example a stored value of 40 gives 20 percent off,
 										// so bai is 0.8.
 										float bai = (100 - DOS.ship_list [no] / 2) / 100f;
-										// The division is integer before the cast, so CeilToInt
+										// The division is integer before CeilToInt, so CeilToInt
 										// rounds nothing; for example 1000 times 3 divided by 4
 										// gives 750.
-										int gold_e = Mathf.CeilToInt ((float)(int.Parse (player_data [26]) * DOS.dev_ship_list [no] / 4));
+										int gold_e = Mathf.CeilToInt (int.Parse (player_data [26]) * DOS.dev_ship_list [no] / 4);
 										// A negative result means the int product overflowed; both
 										// that and a value over the cap are replaced by the cap,
 										// with no discount.
@@ -91,7 +91,7 @@ public class ScrollControllerFactory : MonoBehaviour
 										// Materials grow with the square of the development count:
 										// column 20 of 50 at count 4 gives 50*4*4/10 = 80 before
 										// the discount.
-										int resource = Mathf.CeilToInt ((float)(int.Parse (player_data [20]) * DOS.dev_ship_list [no] * DOS.dev_ship_list [no] / 10));
+										int resource = Mathf.CeilToInt (int.Parse (player_data [20]) * DOS.dev_ship_list [no] * DOS.dev_ship_list [no] / 10);
 										if (resource > DOS.resource_max || resource < 0) {
 												resource = DOS.resource_max;
 										} else {
