@@ -7,16 +7,16 @@ public static class EnemyData
 	/// <summary>A 99-slot copy of the row whose id is enemy_no; all nulls for an unknown id.</summary>
 	public static string[] getEnemyData(int enemy_no)
 	{
-		string[] array = new string[99];
+		string[] result = new string[99];
 		for (int i = 0; i < enemy_data.Length; i++)
 		{
 			if (int.Parse(enemy_data[i][0]) == enemy_no)
 			{
-				enemy_data[i].CopyTo(array, 0);
+				enemy_data[i].CopyTo(result, 0);
 				break;
 			}
 		}
-		return array;
+		return result;
 	}
 
 	/// <summary>

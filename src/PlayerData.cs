@@ -13,16 +13,16 @@ public static class PlayerData
 	/// </summary>
 	public static string[] getPlayerData(int player_no)
 	{
-		string[] array = new string[99];
+		string[] result = new string[99];
 		for (int i = 0; i < player_data.GetLength(0); i++)
 		{
 			if (int.Parse(player_data[i][0]) == player_no)
 			{
-				player_data[i].CopyTo(array, 0);
+				player_data[i].CopyTo(result, 0);
 				break;
 			}
 		}
-		return array;
+		return result;
 	}
 
 	/// <summary>
@@ -31,13 +31,13 @@ public static class PlayerData
 	/// </summary>
 	public static string[] getShipTypeData(int ship_type)
 	{
-		string[] array = new string[99];
+		string[] result = new string[99];
 		if (ship_type >= 0 && ship_type < NameData.SHIP_TYPE.Length)
 		{
-			array[0] = ship_type.ToString();
-			array[3] = NameData.SHIP_TYPE[ship_type];
+			result[0] = ship_type.ToString();
+			result[3] = NameData.SHIP_TYPE[ship_type];
 		}
-		return array;
+		return result;
 	}
 
 	/// <summary>

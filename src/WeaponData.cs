@@ -97,16 +97,16 @@ public static class WeaponData
 	/// <summary>A 99-slot copy of the row whose id is weapon_no; all nulls for an unknown id.</summary>
 	static string[] getWeaponData(string[][] table, int weapon_no)
 	{
-		string[] array = new string[99];
+		string[] result = new string[99];
 		for (int i = 0; i < table.Length; i++)
 		{
 			if (int.Parse(table[i][0]) == weapon_no)
 			{
-				table[i].CopyTo(array, 0);
+				table[i].CopyTo(result, 0);
 				break;
 			}
 		}
-		return array;
+		return result;
 	}
 
 	static int getWeaponType(string[][] table, int weapon_no)
