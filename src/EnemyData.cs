@@ -20,10 +20,9 @@ public static class EnemyData
 	}
 
 	/// <summary>
-	/// Copies one language's names into column 2; any other lang_id changes nothing. Named as
-	/// NameDataSet calls it.
+	/// Copies one language's names into column 2; any other lang_id changes nothing.
 	/// </summary>
-	public static void setLangJobClassData(int lang_id)
+	public static void setLangEnemyData(int lang_id)
 	{
 		string[][] lang_data = null;
 		if (lang_id == 0)

@@ -28,21 +28,20 @@ public class NameDataSet{
         // Index 0 is the value every table below receives for this language. setEng uses 1 and
         // setChn uses 2. The three switchers must keep using the same index for the same language
         // in every table.
-        int i1 = 0;
+        int lang_id = (int)DefSetting.EnumLangKind.JAPANESE;
         // Each table is told the index separately. A new game data table that carries its own
         // per-language names needs its call added here and in setEng and setChn, or its names stay
         // in whatever language was set last.
-        ChipData.seLangChipData(i1);
-        JobClassData.setLangJobClassData(i1);
-        MedalData.setLangMedalData(i1);
-        EarthLevelData.setLangEarthLevelData(i1);
-        StageData.setLangStageData(i1);
-        GeneratorData.setLangGeneratorData(i1);
-        WeaponData.setLangWeaponData(i1);
-        PlayerData.setLangPlayerData(i1);
-        // EnemyData is switched through a member named setLangJobClassData. The call only depends
-        // on that name existing on EnemyData.
-        EnemyData.setLangJobClassData(i1);
+        ChipData.seLangChipData(lang_id);
+        JobClassData.setLangJobClassData(lang_id);
+        MedalData.setLangMedalData(lang_id);
+        EarthLevelData.setLangEarthLevelData(lang_id);
+        StageData.setLangStageData(lang_id);
+        GeneratorData.setLangGeneratorData(lang_id);
+        WeaponData.setLangWeaponData(lang_id);
+        PlayerData.setLangPlayerData(lang_id);
+        // EnemyData is switched through setLangEnemyData.
+        EnemyData.setLangEnemyData(lang_id);
         // From here on, every shared text field is overwritten one by one. A field left out of
         // this list keeps the text of the previously chosen language. Any field added to NameData
         // needs a line here, in setEng and in setChn.
@@ -435,19 +434,19 @@ public class NameDataSet{
     public static void setEng(){
 
         // Index 1 must stand for the same language in every table called below.
-        int i1 = 1;
+        int lang_id = (int)DefSetting.EnumLangKind.ENG;
         // The same nine tables, in the same order as in setJap and setChn. Keeping the lists
         // identical stops one table from being left on another language.
-        ChipData.seLangChipData(i1);
-        JobClassData.setLangJobClassData(i1);
-        MedalData.setLangMedalData(i1);
-        EarthLevelData.setLangEarthLevelData(i1);
-        StageData.setLangStageData(i1);
-        GeneratorData.setLangGeneratorData(i1);
-        WeaponData.setLangWeaponData(i1);
-        PlayerData.setLangPlayerData(i1);
-        // EnemyData is switched through setLangJobClassData here as in setJap.
-        EnemyData.setLangJobClassData(i1);
+        ChipData.seLangChipData(lang_id);
+        JobClassData.setLangJobClassData(lang_id);
+        MedalData.setLangMedalData(lang_id);
+        EarthLevelData.setLangEarthLevelData(lang_id);
+        StageData.setLangStageData(lang_id);
+        GeneratorData.setLangGeneratorData(lang_id);
+        WeaponData.setLangWeaponData(lang_id);
+        PlayerData.setLangPlayerData(lang_id);
+        // EnemyData is switched through setLangEnemyData here as in setJap.
+        EnemyData.setLangEnemyData(lang_id);
 
         // The field list from here on must stay the same as in setJap and setChn. Any field
         // missing here would keep the previous language's text after switching to this one.
@@ -808,18 +807,18 @@ public class NameDataSet{
 
         // Index 2 must stand for this language in every table below, matching how setJap uses 0
         // and setEng uses 1.
-        int i1 = 2;
+        int lang_id = (int)DefSetting.EnumLangKind.CHN_SIMP;
         // The table calls are identical to the other switchers apart from the index.
-        ChipData.seLangChipData(i1);
-        JobClassData.setLangJobClassData(i1);
-        MedalData.setLangMedalData(i1);
-        EarthLevelData.setLangEarthLevelData(i1);
-        StageData.setLangStageData(i1);
-        GeneratorData.setLangGeneratorData(i1);
-        WeaponData.setLangWeaponData(i1);
-        PlayerData.setLangPlayerData(i1);
-        // EnemyData goes through setLangJobClassData here as well.
-        EnemyData.setLangJobClassData(i1);
+        ChipData.seLangChipData(lang_id);
+        JobClassData.setLangJobClassData(lang_id);
+        MedalData.setLangMedalData(lang_id);
+        EarthLevelData.setLangEarthLevelData(lang_id);
+        StageData.setLangStageData(lang_id);
+        GeneratorData.setLangGeneratorData(lang_id);
+        WeaponData.setLangWeaponData(lang_id);
+        PlayerData.setLangPlayerData(lang_id);
+        // EnemyData goes through setLangEnemyData here as well.
+        EnemyData.setLangEnemyData(lang_id);
         
         // The field list must match setJap and setEng exactly. A line missing here leaves that
         // text in the previously selected language.
