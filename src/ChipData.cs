@@ -40,7 +40,7 @@ public static class ChipData {
         // Rows are paired by position, not by id. Row i of each language table must describe the
         // same chip as row i of chip_data, so a row added, removed or reordered in one table must
         // be matched in all four.
-        if(lang_id == 0){
+        if(lang_id == (int)DefSetting.EnumLangKind.JAPANESE){
             // The loop runs over the language table's length. A language table longer than
             // chip_data throws IndexOutOfRangeException, and a shorter one leaves the trailing
             // chips in the previous language.
@@ -51,12 +51,12 @@ public static class ChipData {
                 // part of the displayed text and is copied unchanged.
                 chip_data[i][4] = chip_data_jpn[i][1];  
             }
-        }else if(lang_id == 1){
+        }else if(lang_id == (int)DefSetting.EnumLangKind.ENG){
             for(int i = 0; i < chip_data_eng.Length; i++){
                 chip_data[i][3] = chip_data_eng[i][0];
                 chip_data[i][4] = chip_data_eng[i][1];  
             }
-        }else if(lang_id == 2){
+        }else if(lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP){
             for(int i = 0; i < chip_data_chn.Length; i++){
                 chip_data[i][3] = chip_data_chn[i][0];
                 chip_data[i][4] = chip_data_chn[i][1];  

@@ -48,7 +48,7 @@ public static class EarthLevelData {
 		// Overwrites the shared static table in place, so the change reaches every later caller
 		// until the next switch. Any lang_id other than 0, 1 or 2 leaves the current text
 		// untouched.
-		if (lang_id == 0) {		// JPN
+		if (lang_id == (int)DefSetting.EnumLangKind.JAPANESE) {		// JPN
 			// Pairing is by row position only. Row i of each language table must describe the same
 			// reward as row i of earth_level_data, and no language table may have more rows than
 			// earth_level_data, or indexing it throws.
@@ -59,7 +59,7 @@ public static class EarthLevelData {
 				earth_level_data [i] [2] = earth_level_data_jpn [i] [0];
 				earth_level_data [i] [3] = earth_level_data_jpn [i] [1];
 			}
-		} else if (lang_id == 1) {		// ENG
+		} else if (lang_id == (int)DefSetting.EnumLangKind.ENG) {		// ENG
 			// Same positional copy as the Japanese branch, so the English table must keep the same
 			// row order.
 			for (int i = 0; i < earth_level_data_eng.Length; i++) {
@@ -68,7 +68,7 @@ public static class EarthLevelData {
 				earth_level_data [i] [2] = earth_level_data_eng [i] [0];
 				earth_level_data [i] [3] = earth_level_data_eng [i] [1];
 			}
-		} else if (lang_id == 2) {		// CHN
+		} else if (lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP) {		// CHN
 			// Same positional copy again, with the Chinese table held to the same row order and
 			// count.
 			for (int i = 0; i < earth_level_data_chn.Length; i++) {

@@ -25,15 +25,15 @@ public static class EnemyData
 	public static void setLangEnemyData(int lang_id)
 	{
 		string[][] lang_data = null;
-		if (lang_id == 0)
+		if (lang_id == (int)DefSetting.EnumLangKind.JAPANESE)
 		{
 			lang_data = enemy_data_jpn;
 		}
-		else if (lang_id == 1)
+		else if (lang_id == (int)DefSetting.EnumLangKind.ENG)
 		{
 			lang_data = enemy_data_eng;
 		}
-		else if (lang_id == 2)
+		else if (lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP)
 		{
 			lang_data = enemy_data_chn;
 		}

@@ -50,7 +50,7 @@ public static class GeneratorData
 	/// </summary>
 	public static void setLangGeneratorData(int lang_id)
 	{
-		if (lang_id == 0)
+		if (lang_id == (int)DefSetting.EnumLangKind.JAPANESE)
 		{
 			// Rows are paired by position, not by the ID in column 0, so each language table must
 			// list its rows in the same order as generator_data. A language table longer than
@@ -62,7 +62,7 @@ public static class GeneratorData
 				generator_data[i][1] = generator_data_jpn[i][1];
 			}
 		}
-		else if(lang_id == 1)
+		else if(lang_id == (int)DefSetting.EnumLangKind.ENG)
         {
 			// Same positional pairing as the Japanese branch.
 			for (int i = 0; i < generator_data_eng.Length; i++)
@@ -70,7 +70,7 @@ public static class GeneratorData
 				generator_data[i][1] = generator_data_eng[i][1];
 			}
 		}
-		else if (lang_id == 2)
+		else if (lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP)
 		{
 			// Same positional pairing as the Japanese branch.
 			for (int i = 0; i < generator_data_chn.Length; i++)

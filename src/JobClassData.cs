@@ -297,7 +297,7 @@ public class JobClassData : MonoBehaviour {
     /// </summary>
     public static void setLangJobClassData(int lang_id)
     {
-        if (lang_id == 0)
+        if (lang_id == (int)DefSetting.EnumLangKind.JAPANESE)
         {
             // The loop runs over the localized table's length. That table must not have more rows
             // than job_data, or job_data[i] throws IndexOutOfRangeException.
@@ -314,7 +314,7 @@ public class JobClassData : MonoBehaviour {
                 class_data[i][1] = class_data_jpn[i][1]; //名前
             }
         }
-        else if (lang_id == 1)
+        else if (lang_id == (int)DefSetting.EnumLangKind.ENG)
         {
             // English follows the same column mapping and row-count rule as the Japanese branch.
             for (int i = 0; i < job_data_eng.Length; i++)
@@ -328,7 +328,7 @@ public class JobClassData : MonoBehaviour {
                 class_data[i][1] = class_data_eng[i][1]; //名前
             }
         }
-        else if (lang_id == 2)
+        else if (lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP)
         {
             // Chinese follows the same column mapping and row-count rule as the Japanese branch.
             for (int i = 0; i < job_data_chn.Length; i++)

@@ -76,7 +76,7 @@ public static partial class StageData
 		{
 		// The language tables are read by row index, so row i must describe the same stage or area
 		// as stage_data[i]. Any other lang_id changes nothing.
-		case 0:
+		case (int)DefSetting.EnumLangKind.JAPANESE:
 		{
 			for (int i = 0; i < stage_data_jpn.Length; i++)
 			{
@@ -90,7 +90,7 @@ public static partial class StageData
 			}
 			break;
 		}
-		case 1:
+		case (int)DefSetting.EnumLangKind.ENG:
 		{
 			for (int i = 0; i < stage_data_eng.Length; i++)
 			{
@@ -104,7 +104,7 @@ public static partial class StageData
 			}
 			break;
 		}
-		case 2:
+		case (int)DefSetting.EnumLangKind.CHN_SIMP:
 		{
 			for (int i = 0; i < stage_data_chn.Length; i++)
 			{

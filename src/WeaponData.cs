@@ -61,19 +61,19 @@ public static class WeaponData
 
 	public static void setLangWeaponData(int lang_id)
 	{
-		if (lang_id == 0)
+		if (lang_id == (int)DefSetting.EnumLangKind.JAPANESE)
 		{
 			setLang(weapon_data_main, weapon_data_main_jpn);
 			setLang(weapon_data_sub, weapon_data_sub_jpn);
 			setLang(weapon_data_barrage, weapon_data_barrage_jpn);
 		}
-		else if (lang_id == 1)
+		else if (lang_id == (int)DefSetting.EnumLangKind.ENG)
 		{
 			setLang(weapon_data_main, weapon_data_main_eng);
 			setLang(weapon_data_sub, weapon_data_sub_eng);
 			setLang(weapon_data_barrage, weapon_data_barrage_eng);
 		}
-		else if (lang_id == 2)
+		else if (lang_id == (int)DefSetting.EnumLangKind.CHN_SIMP)
 		{
 			setLang(weapon_data_main, weapon_data_main_chn);
 			setLang(weapon_data_sub, weapon_data_sub_chn);
