@@ -13,8 +13,8 @@ public class Background1 : MonoBehaviour
 
 
     /// <summary>
-    /// Uses fixed bounds rather than StageData. Past -20 it shifts right by 40, so -20.1 becomes
-    /// 19.9.
+    /// Past startPosition (-20) it shifts right by endPosition - startPosition (40), so -20.1
+    /// becomes 19.9.
     /// </summary>
     public void Scroll( float back_speed_bai)
     {    //Updateで背景を移動させる
@@ -23,7 +23,7 @@ public class Background1 : MonoBehaviour
         transform.Translate(-1f * back_speed * back_speed_bai * Time.deltaTime, 0, 0);
         //座標が開始位置に来たらループ
 
-        if (transform.position.x <= -20f)
+        if (transform.position.x <= startPosition)
         {
             ScrollEnd();
 
@@ -31,6 +31,6 @@ public class Background1 : MonoBehaviour
     }
     public void ScrollEnd()
     {
-        transform.Translate(40f, 0, 0);
+        transform.Translate(endPosition - startPosition, 0, 0);
     }
 }
