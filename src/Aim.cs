@@ -43,7 +43,7 @@ public class Aim : MonoBehaviour
 
 
                         Vector2 touchingPoint =
-    (Vector2)Camera.main.ScreenToWorldPoint(Input.mousePosition);
+    Camera.main.ScreenToWorldPoint(Input.mousePosition);
 
                         // Keeps the aim's own z so its depth is unchanged.
                         transform.position = new Vector3(
