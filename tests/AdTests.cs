@@ -1,7 +1,7 @@
 using GoogleMobileAds.Api;
 using Xunit;
 
-/// <summary>J11: the ads, through AdMobManager as the example keeps it across scenes.</summary>
+/// <summary>The ads, through AdMobManager as the example keeps it across scenes.</summary>
 public class AdTests
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>J12 (battle camera and pointer) and J13 (battle field pieces), through the example's Space scene.</summary>
+/// <summary>The battle camera and pointer, and the battle field pieces, through the example's Space scene.</summary>
 public class BattleTests
 {
     static Vector3 At(string path)

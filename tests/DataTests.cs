@@ -3,7 +3,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>J1 (language switch) and J2 (data look-ups). The tables are static, so the tests run one at a time.</summary>
+/// <summary>The language switch and the data look-ups. The tables are static, so the tests run one at a time.</summary>
 public class DataTests
 {
     [Fact]

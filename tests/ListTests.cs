@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-/// <summary>J6 (factory), J7 to J9 (dock lists), through the example's scenes.</summary>
+/// <summary>The factory and the dock lists, through the example's scenes.</summary>
 public class ListTests
 {
     const string F = "Canvas/Factory/infoPanel/";

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Xunit;
 
-/// <summary>J3 and J4 (maps), J5 (sortie screen), J10 (help), through the example's scenes.</summary>
+/// <summary>The maps, the sortie screen and help, through the example's scenes.</summary>
 public class ScreenTests
 {
     const string M = "Canvas/Map/";
