@@ -3,8 +3,8 @@ using UnityEngine.UI;
 
 
 /// <summary>
-/// Builds the factory weapon list: one row per weapon category the player owns, each with an on/off
-/// button.
+/// Builds the dock's weapon category filter: one row per weapon category the player owns, each with
+/// an on/off button.
 /// </summary>
 public class ScrollControllerFW : MonoBehaviour {
 
